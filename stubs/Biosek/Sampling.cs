@@ -6,11 +6,13 @@ using System.Linq;
 
 namespace Biosek {
     public static class SamplingExtensions {
-        // Every window of windowLength except the one at positiveStart goes into neg; that one goes
-        // into pos when it lies inside the sequence (a start before 0 or too near the end adds none).
+        // Every window of windowLength goes into neg; the one at positiveStart also goes into pos
+        // when it lies inside the sequence (a start before 0 or too near the end adds none).
         public static void SampleWithSlidingWindow(this byte[] sequence, int windowLength, int positiveStart, ICollection<byte[]> neg, ICollection<byte[]> pos) {
             for (var start = 0; start + windowLength <= sequence.Length; start++)
-                (start == positiveStart ? pos : neg).Add(sequence.AsSpan(start, windowLength).ToArray());
+                neg.Add(sequence.AsSpan(start, windowLength).ToArray());
+            if (positiveStart >= 0 && positiveStart + windowLength <= sequence.Length)
+                pos.Add(sequence.AsSpan(positiveStart, windowLength).ToArray());
         }
 
         // Fisher-Yates over a copy; the source is left as it is.

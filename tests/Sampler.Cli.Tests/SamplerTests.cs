@@ -37,7 +37,7 @@ namespace Sampler.Cli.Tests {
             var entries = new Dictionary<string, string> { ["P00001,Q00001"] = "MKTAYIAKQR\n  QISFVKSHFS", ["P00002"] = "MAAGGAAGGCDE" };
             var output = Run(entries, new[] { ("P00001", 5), ("P00001", 12), ("P00002", 3) }, "--prefix=2", "--suffix=2");
 
-            // 17 + 9 windows of 4; AYIA, QISF and AAGG are sites (AAGG also at offset 5): 22 distinct negatives.
+            // 17 + 9 windows of 4, 25 distinct (AAGG also at offset 5); the sites AYIA, QISF and AAGG collide and leave 22 negatives.
             var summary = Summary(output, "sites_2_2");
             Assert.Equal(new[] { 3, 22, 3, 19, 6 }, new[] { "positives", "negatives", "collisions", "trainTotal", "testTotal" }.Select(k => (int)summary[k]));
             foreach (var set in new[] { "train", "test", "train_balanced" })
@@ -46,15 +46,14 @@ namespace Sampler.Cli.Tests {
             Assert.Equal(19, Lines(output, "sites_2_2_train_balanced.csv").Length);
         }
 
-        [Theory]
-        [InlineData("MAAGGAAGGCDE", 1, 4)]
-        [InlineData("MAAGGCDE", 0, null)]
-        public void CollisionsAreCountedAndResolvedAsPositive(string sequence, int collisions, int? dynamicRange) {
-            var output = Run(new Dictionary<string, string> { ["P00002"] = sequence }, new[] { ("P00002", 3) }, "--prefix=2", "--suffix=2");
+        [Fact]
+        public void CollisionsAreCountedAndResolvedAsPositive() {
+            // The site's window AAGG is also a negative, at offsets 1 and 5: one collision spanning 4.
+            var output = Run(new Dictionary<string, string> { ["P00002"] = "MAAGGAAGGCDE" }, new[] { ("P00002", 3) }, "--prefix=2", "--suffix=2");
 
             var summary = Summary(output, "sites_2_2");
-            Assert.Equal(collisions, (int)summary["collisions"]);
-            Assert.Equal(dynamicRange, (int?)summary["dynamicRange"]);
+            Assert.Equal(1, (int)summary["collisions"]);
+            Assert.Equal(4, (int?)summary["dynamicRange"]);
             Assert.Equal(1, (int)summary["positives"]);
             var rows = Lines(output, "sites_2_2_train.csv").Concat(Lines(output, "sites_2_2_test.csv"));
             Assert.Equal(new[] { "65,65,71,71,1" }, rows.Where(r => r.StartsWith("65,65,71,71,")).Distinct());

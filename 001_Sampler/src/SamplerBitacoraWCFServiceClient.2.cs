@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
 
+namespace Sampler.SamplerBitacoraWCFService;
 public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService
 {
     public void PatronesPreparados_ObtenerPatronesPreparadosSegunTipoAsync(long IdTipoPatron, string sErrorMsg)

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
-[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace Sampler.SamplerBitacoraWCFService;
 public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService
 {
     /// <summary>

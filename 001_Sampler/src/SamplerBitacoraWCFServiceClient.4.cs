@@ -2,8 +2,7 @@ using System;
 using System.ComponentModel;
 
 
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace Sampler.SamplerBitacoraWCFService;
 public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
     
     #region ISamplerBitacoraWCFService.EndLogin_LeerPreferenciasUsuario implementation

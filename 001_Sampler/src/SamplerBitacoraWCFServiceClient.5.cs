@@ -4,8 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.ServiceModel;
 
-	[System.Diagnostics.DebuggerStepThroughAttribute()]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace Sampler.SamplerBitacoraWCFService;
 	public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
 		
 		private void OnLogin_ObtenerListaUsuariosPorLaboratorioCompleted(object state) {

@@ -1,5 +1,4 @@
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace Sampler.SamplerBitacoraWCFService;
 public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
     
     public void Mediciones_ObtenerMedicionMuestraDadoIdMuestraYIdParametroSinErrorMsgAsync(long IdMuestra, long IdParametro, object userState) {

@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+namespace Sampler.SamplerBitacoraWCFService;
 public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
     
     /// <summary>

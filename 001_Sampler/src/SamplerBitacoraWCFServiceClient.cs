@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.ServiceModel;
 
+namespace Sampler.SamplerBitacoraWCFService;
 public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
     
     

@@ -2,7 +2,7 @@ using System;
 using System.ServiceModel;
 using Sampler.SamplerBitacoraWCFService;
 
-namespace Sampler
+namespace Sampler.SamplerBitacoraWCFService
 {
 	public partial class SamplerBitacoraWCFServiceClient : ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService
 	{

@@ -1,4 +1,4 @@
-namespace Sampler {
+namespace Sampler.SamplerBitacoraWCFService {
     using System;
     
     

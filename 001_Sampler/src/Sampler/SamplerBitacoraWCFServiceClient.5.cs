@@ -1,18 +1,16 @@
-namespace Sampler {
+namespace Sampler.SamplerBitacoraWCFService {
     using System;
     using System.Diagnostics;
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>, Sampler.ISamplerBitacoraWCFService {
+    public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
         public void Lotes_ObtenerMuestrasXLotesAsync(long IdLote, string sErrorMsg, object userState) {
             if ((this.onBeginLotes_ObtenerMuestrasXLotesDelegate == null)) {
-                this.onBeginLotes_ObtenerMuestrasXLotesDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_ObtenerMuestrasXLotes);
+                this.onBeginLotes_ObtenerMuestrasXLotesDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_ObtenerMuestrasXLotes);
             }
             if ((this.onEndLotes_ObtenerMuestrasXLotesDelegate == null)) {
-                this.onEndLotes_ObtenerMuestrasXLotesDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_ObtenerMuestrasXLotes);
+                this.onEndLotes_ObtenerMuestrasXLotesDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_ObtenerMuestrasXLotes);
             }
             if ((this.onLotes_ObtenerMuestrasXLotesCompletedDelegate == null)) {
                 this.onLotes_ObtenerMuestrasXLotesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLotes_ObtenerMuestrasXLotesCompleted);
@@ -23,24 +21,24 @@ namespace Sampler {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.ISamplerBitacoraWCFService.BeginLotes_EliminarLoteExpress(long idLote, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLotes_EliminarLoteExpress(long idLote, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLotes_EliminarLoteExpress(idLote, ref sErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string Sampler.ISamplerBitacoraWCFService.EndLotes_EliminarLoteExpress(ref string sErrorMsg, System.IAsyncResult result) {
+        string ISamplerBitacoraWCFService.EndLotes_EliminarLoteExpress(ref string sErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndLotes_EliminarLoteExpress(ref sErrorMsg, result);
         }
         
         private System.IAsyncResult OnBeginLotes_EliminarLoteExpress(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long idLote = ((long)(inValues[0]));
             string sErrorMsg = ((string)(inValues[1]));
-            return ((Sampler.ISamplerBitacoraWCFService)(this)).BeginLotes_EliminarLoteExpress(idLote, ref sErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginLotes_EliminarLoteExpress(idLote, ref sErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndLotes_EliminarLoteExpress(System.IAsyncResult result) {
             string sErrorMsg = this.GetDefaultValueForInitialization<string>();
-            string retVal = ((Sampler.ISamplerBitacoraWCFService)(this)).EndLotes_EliminarLoteExpress(ref sErrorMsg, result);
+            string retVal = ((ISamplerBitacoraWCFService)(this)).EndLotes_EliminarLoteExpress(ref sErrorMsg, result);
             return new object[] {
                     sErrorMsg,
                     retVal};
@@ -48,7 +46,7 @@ namespace Sampler {
         
         private void OnLotes_EliminarLoteExpressCompleted(object state) {
             if ((this.Lotes_EliminarLoteExpressCompleted != null)) {
-                System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
                 this.Lotes_EliminarLoteExpressCompleted(this, new Lotes_EliminarLoteExpressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -59,10 +57,10 @@ namespace Sampler {
         
         public void Lotes_EliminarLoteExpressAsync(long idLote, string sErrorMsg, object userState) {
             if ((this.onBeginLotes_EliminarLoteExpressDelegate == null)) {
-                this.onBeginLotes_EliminarLoteExpressDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_EliminarLoteExpress);
+                this.onBeginLotes_EliminarLoteExpressDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_EliminarLoteExpress);
             }
             if ((this.onEndLotes_EliminarLoteExpressDelegate == null)) {
-                this.onEndLotes_EliminarLoteExpressDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_EliminarLoteExpress);
+                this.onEndLotes_EliminarLoteExpressDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_EliminarLoteExpress);
             }
             if ((this.onLotes_EliminarLoteExpressCompletedDelegate == null)) {
                 this.onLotes_EliminarLoteExpressCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLotes_EliminarLoteExpressCompleted);
@@ -73,12 +71,12 @@ namespace Sampler {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.ISamplerBitacoraWCFService.BeginLotes_EditarLoteExpress(long IdLote, Sampler.SamplerBitacoraWCFService.MuestraAsignadaWCF[] muestrasDelLote, long IdLaboratorio, long IdUsuario, long IdMatriz, long IdSubMatriz, long IdParametro, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLotes_EditarLoteExpress(long IdLote, Sampler.SamplerBitacoraWCFService.MuestraAsignadaWCF[] muestrasDelLote, long IdLaboratorio, long IdUsuario, long IdMatriz, long IdSubMatriz, long IdParametro, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLotes_EditarLoteExpress(IdLote, muestrasDelLote, IdLaboratorio, IdUsuario, IdMatriz, IdSubMatriz, IdParametro, ref sErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string Sampler.ISamplerBitacoraWCFService.EndLotes_EditarLoteExpress(ref string sErrorMsg, System.IAsyncResult result) {
+        string ISamplerBitacoraWCFService.EndLotes_EditarLoteExpress(ref string sErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndLotes_EditarLoteExpress(ref sErrorMsg, result);
         }
         
@@ -91,12 +89,12 @@ namespace Sampler {
             long IdSubMatriz = ((long)(inValues[5]));
             long IdParametro = ((long)(inValues[6]));
             string sErrorMsg = ((string)(inValues[7]));
-            return ((Sampler.ISamplerBitacoraWCFService)(this)).BeginLotes_EditarLoteExpress(IdLote, muestrasDelLote, IdLaboratorio, IdUsuario, IdMatriz, IdSubMatriz, IdParametro, ref sErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginLotes_EditarLoteExpress(IdLote, muestrasDelLote, IdLaboratorio, IdUsuario, IdMatriz, IdSubMatriz, IdParametro, ref sErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndLotes_EditarLoteExpress(System.IAsyncResult result) {
             string sErrorMsg = this.GetDefaultValueForInitialization<string>();
-            string retVal = ((Sampler.ISamplerBitacoraWCFService)(this)).EndLotes_EditarLoteExpress(ref sErrorMsg, result);
+            string retVal = ((ISamplerBitacoraWCFService)(this)).EndLotes_EditarLoteExpress(ref sErrorMsg, result);
             return new object[] {
                     sErrorMsg,
                     retVal};
@@ -104,7 +102,7 @@ namespace Sampler {
         
         private void OnLotes_EditarLoteExpressCompleted(object state) {
             if ((this.Lotes_EditarLoteExpressCompleted != null)) {
-                System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
                 this.Lotes_EditarLoteExpressCompleted(this, new Lotes_EditarLoteExpressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -115,10 +113,10 @@ namespace Sampler {
         
         public void Lotes_EditarLoteExpressAsync(long IdLote, Sampler.SamplerBitacoraWCFService.MuestraAsignadaWCF[] muestrasDelLote, long IdLaboratorio, long IdUsuario, long IdMatriz, long IdSubMatriz, long IdParametro, string sErrorMsg, object userState) {
             if ((this.onBeginLotes_EditarLoteExpressDelegate == null)) {
-                this.onBeginLotes_EditarLoteExpressDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_EditarLoteExpress);
+                this.onBeginLotes_EditarLoteExpressDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_EditarLoteExpress);
             }
             if ((this.onEndLotes_EditarLoteExpressDelegate == null)) {
-                this.onEndLotes_EditarLoteExpressDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_EditarLoteExpress);
+                this.onEndLotes_EditarLoteExpressDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_EditarLoteExpress);
             }
             if ((this.onLotes_EditarLoteExpressCompletedDelegate == null)) {
                 this.onLotes_EditarLoteExpressCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLotes_EditarLoteExpressCompleted);
@@ -135,29 +133,29 @@ namespace Sampler {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.ISamplerBitacoraWCFService.BeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(long IdLote, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(long IdLote, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(IdLote, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        long Sampler.ISamplerBitacoraWCFService.EndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(System.IAsyncResult result) {
+        long ISamplerBitacoraWCFService.EndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(System.IAsyncResult result) {
             return base.Channel.EndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(result);
         }
         
         private System.IAsyncResult OnBeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long IdLote = ((long)(inValues[0]));
-            return ((Sampler.ISamplerBitacoraWCFService)(this)).BeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(IdLote, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(IdLote, callback, asyncState);
         }
         
         private object[] OnEndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(System.IAsyncResult result) {
-            long retVal = ((Sampler.ISamplerBitacoraWCFService)(this)).EndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(result);
+            long retVal = ((ISamplerBitacoraWCFService)(this)).EndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg(result);
             return new object[] {
                     retVal};
         }
         
         private void OnLotes_ObtenerIdParametroDadoIdLoteSinErrorMsgCompleted(object state) {
             if ((this.Lotes_ObtenerIdParametroDadoIdLoteSinErrorMsgCompleted != null)) {
-                System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
                 this.Lotes_ObtenerIdParametroDadoIdLoteSinErrorMsgCompleted(this, new Lotes_ObtenerIdParametroDadoIdLoteSinErrorMsgCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -168,10 +166,10 @@ namespace Sampler {
         
         public void Lotes_ObtenerIdParametroDadoIdLoteSinErrorMsgAsync(long IdLote, object userState) {
             if ((this.onBeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsgDelegate == null)) {
-                this.onBeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsgDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg);
+                this.onBeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsgDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg);
             }
             if ((this.onEndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsgDelegate == null)) {
-                this.onEndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsgDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg);
+                this.onEndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsgDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_ObtenerIdParametroDadoIdLoteSinErrorMsg);
             }
             if ((this.onLotes_ObtenerIdParametroDadoIdLoteSinErrorMsgCompletedDelegate == null)) {
                 this.onLotes_ObtenerIdParametroDadoIdLoteSinErrorMsgCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLotes_ObtenerIdParametroDadoIdLoteSinErrorMsgCompleted);
@@ -181,12 +179,12 @@ namespace Sampler {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.ISamplerBitacoraWCFService.BeginLotes_ObtenerLoteXaMediciones(long IdUsuario, string sIdLote, bool ModoConsulta, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLotes_ObtenerLoteXaMediciones(long IdUsuario, string sIdLote, bool ModoConsulta, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLotes_ObtenerLoteXaMediciones(IdUsuario, sIdLote, ModoConsulta, ref sErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sampler.SamplerBitacoraWCFService.LoteWCF[] Sampler.ISamplerBitacoraWCFService.EndLotes_ObtenerLoteXaMediciones(ref string sErrorMsg, System.IAsyncResult result) {
+        Sampler.SamplerBitacoraWCFService.LoteWCF[] ISamplerBitacoraWCFService.EndLotes_ObtenerLoteXaMediciones(ref string sErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndLotes_ObtenerLoteXaMediciones(ref sErrorMsg, result);
         }
         
@@ -195,12 +193,12 @@ namespace Sampler {
             string sIdLote = ((string)(inValues[1]));
             bool ModoConsulta = ((bool)(inValues[2]));
             string sErrorMsg = ((string)(inValues[3]));
-            return ((Sampler.ISamplerBitacoraWCFService)(this)).BeginLotes_ObtenerLoteXaMediciones(IdUsuario, sIdLote, ModoConsulta, ref sErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginLotes_ObtenerLoteXaMediciones(IdUsuario, sIdLote, ModoConsulta, ref sErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndLotes_ObtenerLoteXaMediciones(System.IAsyncResult result) {
             string sErrorMsg = this.GetDefaultValueForInitialization<string>();
-            Sampler.SamplerBitacoraWCFService.LoteWCF[] retVal = ((Sampler.ISamplerBitacoraWCFService)(this)).EndLotes_ObtenerLoteXaMediciones(ref sErrorMsg, result);
+            Sampler.SamplerBitacoraWCFService.LoteWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndLotes_ObtenerLoteXaMediciones(ref sErrorMsg, result);
             return new object[] {
                     sErrorMsg,
                     retVal};
@@ -208,7 +206,7 @@ namespace Sampler {
         
         private void OnLotes_ObtenerLoteXaMedicionesCompleted(object state) {
             if ((this.Lotes_ObtenerLoteXaMedicionesCompleted != null)) {
-                System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
                 this.Lotes_ObtenerLoteXaMedicionesCompleted(this, new Lotes_ObtenerLoteXaMedicionesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -219,10 +217,10 @@ namespace Sampler {
         
         public void Lotes_ObtenerLoteXaMedicionesAsync(long IdUsuario, string sIdLote, bool ModoConsulta, string sErrorMsg, object userState) {
             if ((this.onBeginLotes_ObtenerLoteXaMedicionesDelegate == null)) {
-                this.onBeginLotes_ObtenerLoteXaMedicionesDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_ObtenerLoteXaMediciones);
+                this.onBeginLotes_ObtenerLoteXaMedicionesDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_ObtenerLoteXaMediciones);
             }
             if ((this.onEndLotes_ObtenerLoteXaMedicionesDelegate == null)) {
-                this.onEndLotes_ObtenerLoteXaMedicionesDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_ObtenerLoteXaMediciones);
+                this.onEndLotes_ObtenerLoteXaMedicionesDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_ObtenerLoteXaMediciones);
             }
             if ((this.onLotes_ObtenerLoteXaMedicionesCompletedDelegate == null)) {
                 this.onLotes_ObtenerLoteXaMedicionesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLotes_ObtenerLoteXaMedicionesCompleted);
@@ -235,12 +233,12 @@ namespace Sampler {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.ISamplerBitacoraWCFService.BeginLotes_ObtenerLotesDeTodosLosAnalistas(System.DateTime F1, System.DateTime F2, long IdLaboratorio, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLotes_ObtenerLotesDeTodosLosAnalistas(System.DateTime F1, System.DateTime F2, long IdLaboratorio, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLotes_ObtenerLotesDeTodosLosAnalistas(F1, F2, IdLaboratorio, ref sErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sampler.SamplerBitacoraWCFService.LoteWCF[] Sampler.ISamplerBitacoraWCFService.EndLotes_ObtenerLotesDeTodosLosAnalistas(ref string sErrorMsg, System.IAsyncResult result) {
+        Sampler.SamplerBitacoraWCFService.LoteWCF[] ISamplerBitacoraWCFService.EndLotes_ObtenerLotesDeTodosLosAnalistas(ref string sErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndLotes_ObtenerLotesDeTodosLosAnalistas(ref sErrorMsg, result);
         }
         
@@ -249,12 +247,12 @@ namespace Sampler {
             System.DateTime F2 = ((System.DateTime)(inValues[1]));
             long IdLaboratorio = ((long)(inValues[2]));
             string sErrorMsg = ((string)(inValues[3]));
-            return ((Sampler.ISamplerBitacoraWCFService)(this)).BeginLotes_ObtenerLotesDeTodosLosAnalistas(F1, F2, IdLaboratorio, ref sErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginLotes_ObtenerLotesDeTodosLosAnalistas(F1, F2, IdLaboratorio, ref sErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndLotes_ObtenerLotesDeTodosLosAnalistas(System.IAsyncResult result) {
             string sErrorMsg = this.GetDefaultValueForInitialization<string>();
-            Sampler.SamplerBitacoraWCFService.LoteWCF[] retVal = ((Sampler.ISamplerBitacoraWCFService)(this)).EndLotes_ObtenerLotesDeTodosLosAnalistas(ref sErrorMsg, result);
+            Sampler.SamplerBitacoraWCFService.LoteWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndLotes_ObtenerLotesDeTodosLosAnalistas(ref sErrorMsg, result);
             return new object[] {
                     sErrorMsg,
                     retVal};
@@ -262,7 +260,7 @@ namespace Sampler {
         
         private void OnLotes_ObtenerLotesDeTodosLosAnalistasCompleted(object state) {
             if ((this.Lotes_ObtenerLotesDeTodosLosAnalistasCompleted != null)) {
-                System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
                 this.Lotes_ObtenerLotesDeTodosLosAnalistasCompleted(this, new Lotes_ObtenerLotesDeTodosLosAnalistasCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -273,10 +271,10 @@ namespace Sampler {
         
         public void Lotes_ObtenerLotesDeTodosLosAnalistasAsync(System.DateTime F1, System.DateTime F2, long IdLaboratorio, string sErrorMsg, object userState) {
             if ((this.onBeginLotes_ObtenerLotesDeTodosLosAnalistasDelegate == null)) {
-                this.onBeginLotes_ObtenerLotesDeTodosLosAnalistasDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_ObtenerLotesDeTodosLosAnalistas);
+                this.onBeginLotes_ObtenerLotesDeTodosLosAnalistasDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginLotes_ObtenerLotesDeTodosLosAnalistas);
             }
             if ((this.onEndLotes_ObtenerLotesDeTodosLosAnalistasDelegate == null)) {
-                this.onEndLotes_ObtenerLotesDeTodosLosAnalistasDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_ObtenerLotesDeTodosLosAnalistas);
+                this.onEndLotes_ObtenerLotesDeTodosLosAnalistasDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndLotes_ObtenerLotesDeTodosLosAnalistas);
             }
             if ((this.onLotes_ObtenerLotesDeTodosLosAnalistasCompletedDelegate == null)) {
                 this.onLotes_ObtenerLotesDeTodosLosAnalistasCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLotes_ObtenerLotesDeTodosLosAnalistasCompleted);
@@ -289,12 +287,12 @@ namespace Sampler {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.ISamplerBitacoraWCFService.BeginVerifyLogin(string strUsuario, string contrasenia, long Idioma, ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginVerifyLogin(string strUsuario, string contrasenia, long Idioma, ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginVerifyLogin(strUsuario, contrasenia, Idioma, ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        long Sampler.ISamplerBitacoraWCFService.EndVerifyLogin(ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref string ErrorMsg, System.IAsyncResult result) {
+        long ISamplerBitacoraWCFService.EndVerifyLogin(ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref string ErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndVerifyLogin(ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, result);
         }
         
@@ -306,7 +304,7 @@ namespace Sampler {
             string SiglasPermisos = ((string)(inValues[4]));
             long IdUsuario = ((long)(inValues[5]));
             string ErrorMsg = ((string)(inValues[6]));
-            return ((Sampler.ISamplerBitacoraWCFService)(this)).BeginVerifyLogin(strUsuario, contrasenia, Idioma, ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginVerifyLogin(strUsuario, contrasenia, Idioma, ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndVerifyLogin(System.IAsyncResult result) {
@@ -314,7 +312,7 @@ namespace Sampler {
             string SiglasPermisos = this.GetDefaultValueForInitialization<string>();
             long IdUsuario = this.GetDefaultValueForInitialization<long>();
             string ErrorMsg = this.GetDefaultValueForInitialization<string>();
-            long retVal = ((Sampler.ISamplerBitacoraWCFService)(this)).EndVerifyLogin(ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, result);
+            long retVal = ((ISamplerBitacoraWCFService)(this)).EndVerifyLogin(ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, result);
             return new object[] {
                     IdsPermisos,
                     SiglasPermisos,
@@ -325,7 +323,7 @@ namespace Sampler {
         
         private void OnVerifyLoginCompleted(object state) {
             if ((this.VerifyLoginCompleted != null)) {
-                System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
                 this.VerifyLoginCompleted(this, new VerifyLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -336,10 +334,10 @@ namespace Sampler {
         
         public void VerifyLoginAsync(string strUsuario, string contrasenia, long Idioma, string IdsPermisos, string SiglasPermisos, long IdUsuario, string ErrorMsg, object userState) {
             if ((this.onBeginVerifyLoginDelegate == null)) {
-                this.onBeginVerifyLoginDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginVerifyLogin);
+                this.onBeginVerifyLoginDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.BeginOperationDelegate(this.OnBeginVerifyLogin);
             }
             if ((this.onEndVerifyLoginDelegate == null)) {
-                this.onEndVerifyLoginDelegate = new System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndVerifyLogin);
+                this.onEndVerifyLoginDelegate = new System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.EndOperationDelegate(this.OnEndVerifyLogin);
             }
             if ((this.onVerifyLoginCompletedDelegate == null)) {
                 this.onVerifyLoginCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnVerifyLoginCompleted);
@@ -355,12 +353,12 @@ namespace Sampler {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.ISamplerBitacoraWCFService.BeginVerifyLoginConPIN(string strUsuario, string contrasenia, long Idioma, ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginVerifyLoginConPIN(string strUsuario, string contrasenia, long Idioma, ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginVerifyLoginConPIN(strUsuario, contrasenia, Idioma, ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        long Sampler.ISamplerBitacoraWCFService.EndVerifyLoginConPIN(ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref string ErrorMsg, System.IAsyncResult result) {
+        long ISamplerBitacoraWCFService.EndVerifyLoginConPIN(ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref string ErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndVerifyLoginConPIN(ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, result);
         }
         
@@ -372,7 +370,7 @@ namespace Sampler {
             string SiglasPermisos = ((string)(inValues[4]));
             long IdUsuario = ((long)(inValues[5]));
             string ErrorMsg = ((string)(inValues[6]));
-            return ((Sampler.ISamplerBitacoraWCFService)(this)).BeginVerifyLoginConPIN(strUsuario, contrasenia, Idioma, ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginVerifyLoginConPIN(strUsuario, contrasenia, Idioma, ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndVerifyLoginConPIN(System.IAsyncResult result) {
@@ -380,7 +378,7 @@ namespace Sampler {
             string SiglasPermisos = this.GetDefaultValueForInitialization<string>();
             long IdUsuario = this.GetDefaultValueForInitialization<long>();
             string ErrorMsg = this.GetDefaultValueForInitialization<string>();
-            long retVal = ((Sampler.ISamplerBitacoraWCFService)(this)).EndVerifyLoginConPIN(ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, result);
+            long retVal = ((ISamplerBitacoraWCFService)(this)).EndVerifyLoginConPIN(ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref ErrorMsg, result);
             return new object[] {
                     IdsPermisos,
                     SiglasPermisos,
@@ -391,7 +389,7 @@ namespace Sampler {
         
         private void OnVerifyLoginConPINCompleted(object state) {
             if ((this.VerifyLoginConPINCompleted != null)) {
-                System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Sampler.ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.InvokeAsyncCompletedEventArgs)(state));
                 this.VerifyLoginConPINCompleted(this, new VerifyLoginConPINCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

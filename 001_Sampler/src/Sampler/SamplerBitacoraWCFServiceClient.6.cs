@@ -1,9 +1,7 @@
-namespace Sampler {
+namespace Sampler.SamplerBitacoraWCFService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
         private partial class SamplerBitacoraWCFServiceClientChannel : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>.ChannelBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
             public Sampler.SamplerBitacoraWCFService.ValoresAtributoAdicionalWCF[] EndValoresAtributosAdicionales_ObtenerValoresAtributosAdicionalesEdicion(ref string sErrorMsg, System.IAsyncResult result) {

@@ -1,4 +1,4 @@
-namespace SamplerBitacoraWCFService
+namespace Sampler.SamplerBitacoraWCFService
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -199,9 +199,7 @@ namespace SamplerBitacoraWCFService
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "NormaWCF", Namespace = "http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
-    public class NormaWCF
+    public partial class NormaWCF
     {
         private string EntidadreguladoraField;
         private string EstadonormaField;
@@ -310,9 +308,7 @@ namespace SamplerBitacoraWCFService
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "NotificacionWCF", Namespace = "http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
-    public class NotificacionWCF
+    public partial class NotificacionWCF
     {
         private string ClaseEntidadField;
         private string ColorCriticidad1Field;
@@ -524,9 +520,7 @@ namespace SamplerBitacoraWCFService
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "IdValor3WCF", Namespace = "http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
-    public class IdValor3WCF
+    public partial class IdValor3WCF
     {
         private long IdField;
         private string ValorField;
@@ -555,9 +549,7 @@ namespace SamplerBitacoraWCFService
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "TipoContenedorWCF", Namespace = "http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
-    public class TipoContenedorWCF
+    public partial class TipoContenedorWCF
     {
         private byte[] FotografiaTipoContenedorField;
         private long IDTipoContenedorField;
@@ -626,9 +618,7 @@ namespace SamplerBitacoraWCFService
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "ParametroWCF", Namespace = "http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
-    public class ParametroWCF
+    public partial class ParametroWCF
     {
         private long CategoriaParametroField;
         private long ClaseParametroField;

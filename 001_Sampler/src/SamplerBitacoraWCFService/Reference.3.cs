@@ -1,12 +1,10 @@
-namespace SamplerBitacoraWCFService {
+namespace Sampler.SamplerBitacoraWCFService {
     using System.Runtime.Serialization;
     using System;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PatronPreparadoWCF", Namespace="http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
-    public class PatronPreparadoWCF {
+    public partial class PatronPreparadoWCF {
         
         private System.Nullable<double> ErrorField;
         
@@ -382,9 +380,7 @@ namespace SamplerBitacoraWCFService {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PatronCompradoWCF", Namespace="http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
-    public class PatronCompradoWCF {
+    public partial class PatronCompradoWCF {
         
         private double CantidadField;
         
@@ -628,9 +624,7 @@ namespace SamplerBitacoraWCFService {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SolucionPreparadaWCF", Namespace="http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
-    public class SolucionPreparadaWCF {
+    public partial class SolucionPreparadaWCF {
         
         private System.Nullable<double> ErrorField;
         
@@ -1006,9 +1000,7 @@ namespace SamplerBitacoraWCFService {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SolucionCompradaWCF", Namespace="http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
-    public class SolucionCompradaWCF {
+    public partial class SolucionCompradaWCF {
         
         private double CantidadField;
         
@@ -1228,9 +1220,7 @@ namespace SamplerBitacoraWCFService {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ValoresAtributoAdicionalWCF", Namespace="http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
-    public class ValoresAtributoAdicionalWCF {
+    public partial class ValoresAtributoAdicionalWCF {
         
         private string AtributoAdicionalField;
         

@@ -1,4 +1,4 @@
-namespace SamplerBitacoraWCFService {
+namespace Sampler.SamplerBitacoraWCFService {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.Runtime.Serialization.DataContractAttribute(Name="EquipoWCF", Namespace="http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]

@@ -1,4 +1,4 @@
-namespace SamplerBitacoraWCFService {
+namespace Sampler.SamplerBitacoraWCFService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1114,7 +1114,7 @@ namespace SamplerBitacoraWCFService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UsuarioWCF", Namespace="http://schemas.datacontract.org/2004/07/SamplerBitacoraWCFService")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class UsuarioWCF {
+    public partial class UsuarioWCF {
         
         private string ApeUsuarioField;
         

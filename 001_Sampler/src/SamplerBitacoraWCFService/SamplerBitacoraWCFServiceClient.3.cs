@@ -1,9 +1,7 @@
 #pragma warning disable 1591
 
-namespace SamplerBitacoraWCFService {
+namespace Sampler.SamplerBitacoraWCFService {
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<SamplerBitacoraWCFService.ISamplerBitacoraWCFService>, SamplerBitacoraWCFService.ISamplerBitacoraWCFService {
         public void OlvideMiClaveAsync(string login, string email, string sErrorMsg, object userState) {
             if ((this.onBeginOlvideMiClaveDelegate == null)) {

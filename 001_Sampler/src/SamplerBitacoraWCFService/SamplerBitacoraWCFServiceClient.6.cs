@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SamplerBitacoraWCFService {
+namespace Sampler.SamplerBitacoraWCFService {
     
     public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<SamplerBitacoraWCFService.ISamplerBitacoraWCFService>, SamplerBitacoraWCFService.ISamplerBitacoraWCFService {
         

@@ -1,4 +1,4 @@
-namespace SamplerBitacoraWCFService {
+namespace Sampler.SamplerBitacoraWCFService {
     using System;
     
     

@@ -1,11 +1,8 @@
-namespace SamplerBitacoraWCFService {
+namespace Sampler.SamplerBitacoraWCFService {
     using System.Runtime.Serialization;
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="UsuarioWCF", Namespace="http://schemas.datacontract.org/2004/07/SamplerWCFService")]
     public partial class UsuarioWCF : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -13,8 +10,6 @@ namespace SamplerBitacoraWCFService {
         private string EmailField;
         
         private int IdSegmentoField;
-        
-        private string LoginField;
         
         private string NombreField;
         
@@ -56,19 +51,6 @@ namespace SamplerBitacoraWCFService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Login {
-            get {
-                return this.LoginField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.LoginField, value) != true)) {
-                    this.LoginField = value;
-                    this.RaisePropertyChanged("Login");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Nombre {
             get {
                 return this.NombreField;
@@ -105,10 +87,9 @@ namespace SamplerBitacoraWCFService {
     }
 }
 
+namespace Sampler.SamplerBitacoraWCFService {
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-[System.ServiceModel.ServiceContractAttribute(ConfigurationName="SamplerBitacoraWCFService.ISamplerBitacoraWCFService")]
-public interface ISamplerBitacoraWCFService {
+public partial interface ISamplerBitacoraWCFService {
     
     [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ISamplerBitacoraWCFService/Login_LeerPreferenciasUsuario", ReplyAction="http://tempuri.org/ISamplerBitacoraWCFService/Login_LeerPreferenciasUsuarioRespo" +
         "nse")]
@@ -394,7 +375,8 @@ public partial class Login_ObtenerListaUsuariosPorLaboratorioCompletedEventArgs 
         }
     }
 }
-namespace SamplerBitacoraWCFService {
+}
+namespace Sampler.SamplerBitacoraWCFService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

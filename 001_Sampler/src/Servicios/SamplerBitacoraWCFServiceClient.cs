@@ -1,7 +1,5 @@
-namespace Servicios {
+namespace Sampler.SamplerBitacoraWCFService {
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
         
         private System.Threading.SendOrPostCallback onMuestras_ObtenerMuestrasXLaboratorioXEstadoDeFechaUnicaCompletedDelegate;

@@ -1,4 +1,4 @@
-namespace Sampler.Servicios {
+namespace Sampler.SamplerBitacoraWCFService {
 
     public partial class SamplerBitacoraWCFServiceClient {
 

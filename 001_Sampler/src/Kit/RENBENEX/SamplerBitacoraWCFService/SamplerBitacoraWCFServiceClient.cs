@@ -1,7 +1,5 @@
-namespace Kit.RENBENEX.SamplerBitacoraWCFService {
+namespace Sampler.SamplerBitacoraWCFService {
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult ISamplerBitacoraWCFService.BeginCombos_ObtenerParametrosAutorizadosDadoIdPersonal2(long IdPersonal, System.DateTime F1, System.DateTime F2, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
@@ -9,7 +7,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Kit.RENBENEX.SamplerBitacoraWCFService.IdValor4WCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerParametrosAutorizadosDadoIdPersonal2(ref string sErrorMsg, System.IAsyncResult result) {
+        SamplerBitacoraWCFService.IdValor4WCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerParametrosAutorizadosDadoIdPersonal2(ref string sErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndCombos_ObtenerParametrosAutorizadosDadoIdPersonal2(ref sErrorMsg, result);
         }
         
@@ -23,7 +21,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         
         private object[] OnEndCombos_ObtenerParametrosAutorizadosDadoIdPersonal2(System.IAsyncResult result) {
             string sErrorMsg = base.GetDefaultValueForInitialization<string>();
-            Kit.RENBENEX.SamplerBitacoraWCFService.IdValor4WCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerParametrosAutorizadosDadoIdPersonal2(ref sErrorMsg, result);
+            SamplerBitacoraWCFService.IdValor4WCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerParametrosAutorizadosDadoIdPersonal2(ref sErrorMsg, result);
             return new object[] {
                     sErrorMsg,
                     retVal};
@@ -63,7 +61,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Kit.RENBENEX.SamplerBitacoraWCFService.IdValorWCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerPersonalmuestreoConRolMuestreador(ref string sErrorMsg, System.IAsyncResult result) {
+        SamplerBitacoraWCFService.IdValorWCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerPersonalmuestreoConRolMuestreador(ref string sErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndCombos_ObtenerPersonalmuestreoConRolMuestreador(ref sErrorMsg, result);
         }
         
@@ -75,7 +73,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         
         private object[] OnEndCombos_ObtenerPersonalmuestreoConRolMuestreador(System.IAsyncResult result) {
             string sErrorMsg = base.GetDefaultValueForInitialization<string>();
-            Kit.RENBENEX.SamplerBitacoraWCFService.IdValorWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerPersonalmuestreoConRolMuestreador(ref sErrorMsg, result);
+            SamplerBitacoraWCFService.IdValorWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerPersonalmuestreoConRolMuestreador(ref sErrorMsg, result);
             return new object[] {
                     sErrorMsg,
                     retVal};
@@ -113,7 +111,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Kit.RENBENEX.SamplerBitacoraWCFService.IdValorWCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerPersonalmuestreo(ref string sErrorMsg, System.IAsyncResult result) {
+        SamplerBitacoraWCFService.IdValorWCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerPersonalmuestreo(ref string sErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndCombos_ObtenerPersonalmuestreo(ref sErrorMsg, result);
         }
         
@@ -124,7 +122,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         
         private object[] OnEndCombos_ObtenerPersonalmuestreo(System.IAsyncResult result) {
             string sErrorMsg = base.GetDefaultValueForInitialization<string>();
-            Kit.RENBENEX.SamplerBitacoraWCFService.IdValorWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerPersonalmuestreo(ref sErrorMsg, result);
+            SamplerBitacoraWCFService.IdValorWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerPersonalmuestreo(ref sErrorMsg, result);
             return new object[] {
                     sErrorMsg,
                     retVal};
@@ -161,7 +159,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Kit.RENBENEX.SamplerBitacoraWCFService.IdValorWCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerParametros(ref string sErrorMsg, System.IAsyncResult result) {
+        SamplerBitacoraWCFService.IdValorWCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerParametros(ref string sErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndCombos_ObtenerParametros(ref sErrorMsg, result);
         }
         
@@ -172,7 +170,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         
         private object[] OnEndCombos_ObtenerParametros(System.IAsyncResult result) {
             string sErrorMsg = base.GetDefaultValueForInitialization<string>();
-            Kit.RENBENEX.SamplerBitacoraWCFService.IdValorWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerParametros(ref sErrorMsg, result);
+            SamplerBitacoraWCFService.IdValorWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerParametros(ref sErrorMsg, result);
             return new object[] {
                     sErrorMsg,
                     retVal};
@@ -209,7 +207,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Kit.RENBENEX.SamplerBitacoraWCFService.IdValorWCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerTipoMuestra(ref string sErrorMsg, System.IAsyncResult result) {
+        SamplerBitacoraWCFService.IdValorWCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerTipoMuestra(ref string sErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndCombos_ObtenerTipoMuestra(ref sErrorMsg, result);
         }
         
@@ -220,7 +218,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         
         private object[] OnEndCombos_ObtenerTipoMuestra(System.IAsyncResult result) {
             string sErrorMsg = base.GetDefaultValueForInitialization<string>();
-            Kit.RENBENEX.SamplerBitacoraWCFService.IdValorWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerTipoMuestra(ref sErrorMsg, result);
+            SamplerBitacoraWCFService.IdValorWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerTipoMuestra(ref sErrorMsg, result);
             return new object[] {
                     sErrorMsg,
                     retVal};
@@ -257,7 +255,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Kit.RENBENEX.SamplerBitacoraWCFService.IdValorWCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerUnidades(ref string sErrorMsg, System.IAsyncResult result) {
+        SamplerBitacoraWCFService.IdValorWCF[] ISamplerBitacoraWCFService.EndCombos_ObtenerUnidades(ref string sErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndCombos_ObtenerUnidades(ref sErrorMsg, result);
         }
         
@@ -268,7 +266,7 @@ namespace Kit.RENBENEX.SamplerBitacoraWCFService {
         
         private object[] OnEndCombos_ObtenerUnidades(System.IAsyncResult result) {
             string sErrorMsg = base.GetDefaultValueForInitialization<string>();
-            Kit.RENBENEX.SamplerBitacoraWCFService.IdValorWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerUnidades(ref sErrorMsg, result);
+            SamplerBitacoraWCFService.IdValorWCF[] retVal = ((ISamplerBitacoraWCFService)(this)).EndCombos_ObtenerUnidades(ref sErrorMsg, result);
             return new object[] {
                     sErrorMsg,
                     retVal};

@@ -1,7 +1,5 @@
-namespace SAMPLER_JALVOVIK_OK.Services.SamplerBitacoraWCFServiceClient {
+namespace Sampler.SamplerBitacoraWCFService {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
         private System.IAsyncResult OnBeginMuestras_ObtenerMuestrasRadicadas(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long IdLaboratorio = ((long)(inValues[0]));

@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
-namespace Sampler.Android.SamplerBitacoraWCFServ {
+namespace Sampler.SamplerBitacoraWCFService {
     using System;
     
     
-    public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<SamplerBitacoraWCFServ.ISamplerBitacoraWCFService>, SamplerBitacoraWCFServ.ISamplerBitacoraWCFService {
+    public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
 
         /// <summary>
         /// This follows the same pattern as VerifyLoginConIdLabAsync, but the argument array has
@@ -37,7 +37,7 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
         /// methods instead.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.BeginVerifyLoginConIdLab(string strUsuario, string contrasenia, long IdLab, long Idioma, ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref long IdTipoUsuario, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginVerifyLoginConIdLab(string strUsuario, string contrasenia, long IdLab, long Idioma, ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref long IdTipoUsuario, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginVerifyLoginConIdLab(strUsuario, contrasenia, IdLab, Idioma, ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref IdTipoUsuario, ref ErrorMsg, callback, asyncState);
         }
         
@@ -46,7 +46,7 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
         /// returned by the matching Begin call.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        long SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.EndVerifyLoginConIdLab(ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref long IdTipoUsuario, ref string ErrorMsg, System.IAsyncResult result) {
+        long ISamplerBitacoraWCFService.EndVerifyLoginConIdLab(ref string IdsPermisos, ref string SiglasPermisos, ref long IdUsuario, ref long IdTipoUsuario, ref string ErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndVerifyLoginConIdLab(ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref IdTipoUsuario, ref ErrorMsg, result);
         }
         
@@ -71,7 +71,7 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
             string ErrorMsg = ((string)(inValues[8]));
             // The call goes through the interface cast because the Begin and End methods are
             // implemented explicitly and are not reachable on this directly.
-            return ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).BeginVerifyLoginConIdLab(strUsuario, contrasenia, IdLab, Idioma, ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref IdTipoUsuario, ref ErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginVerifyLoginConIdLab(strUsuario, contrasenia, IdLab, Idioma, ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref IdTipoUsuario, ref ErrorMsg, callback, asyncState);
         }
         
         /// <summary>
@@ -90,7 +90,7 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
             // End blocks until the reply arrives, or rethrows a fault or communication failure.
             // When it throws, no results array is built, and the failure surfaces through e.Error
             // in the completed event.
-            long retVal = ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).EndVerifyLoginConIdLab(ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref IdTipoUsuario, ref ErrorMsg, result);
+            long retVal = ((ISamplerBitacoraWCFService)(this)).EndVerifyLoginConIdLab(ref IdsPermisos, ref SiglasPermisos, ref IdUsuario, ref IdTipoUsuario, ref ErrorMsg, result);
             // The order of this array is the contract for the completed event: it becomes
             // e.Results, and the event args are built from it by position. The ref outputs come
             // first in signature order and the return value is always last, at index 5. Reordering
@@ -159,12 +159,12 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.BeginTraerFotoUsuario(long IdUsuario, ref string sNombre, ref string sEmail, ref string sFechaUltimoLogin, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginTraerFotoUsuario(long IdUsuario, ref string sNombre, ref string sEmail, ref string sFechaUltimoLogin, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTraerFotoUsuario(IdUsuario, ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        byte[] SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.EndTraerFotoUsuario(ref string sNombre, ref string sEmail, ref string sFechaUltimoLogin, ref string ErrorMsg, System.IAsyncResult result) {
+        byte[] ISamplerBitacoraWCFService.EndTraerFotoUsuario(ref string sNombre, ref string sEmail, ref string sFechaUltimoLogin, ref string ErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndTraerFotoUsuario(ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, result);
         }
         
@@ -176,7 +176,7 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
             string sEmail = ((string)(inValues[2]));
             string sFechaUltimoLogin = ((string)(inValues[3]));
             string ErrorMsg = ((string)(inValues[4]));
-            return ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).BeginTraerFotoUsuario(IdUsuario, ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginTraerFotoUsuario(IdUsuario, ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndTraerFotoUsuario(System.IAsyncResult result) {
@@ -184,7 +184,7 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
             string sEmail = base.GetDefaultValueForInitialization<string>();
             string sFechaUltimoLogin = base.GetDefaultValueForInitialization<string>();
             string ErrorMsg = base.GetDefaultValueForInitialization<string>();
-            byte[] retVal = ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).EndTraerFotoUsuario(ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, result);
+            byte[] retVal = ((ISamplerBitacoraWCFService)(this)).EndTraerFotoUsuario(ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, result);
             // The layout here is sNombre, sEmail, sFechaUltimoLogin, ErrorMsg, then the photo
             // bytes at index 4. The returned byte array is passed through as received, so it may
             // be null or empty when the service sends no photo.
@@ -232,12 +232,12 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.BeginLogin_ObtenerListaUsuarios(ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLogin_ObtenerListaUsuarios(ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLogin_ObtenerListaUsuarios(ref ErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.EndLogin_ObtenerListaUsuarios(ref string ErrorMsg, System.IAsyncResult result) {
+        string ISamplerBitacoraWCFService.EndLogin_ObtenerListaUsuarios(ref string ErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndLogin_ObtenerListaUsuarios(ref ErrorMsg, result);
         }
         
@@ -245,12 +245,12 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
             // The single ErrorMsg input sits at index 0, matching the one-element array built in
             // Login_ObtenerListaUsuariosAsync.
             string ErrorMsg = ((string)(inValues[0]));
-            return ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).BeginLogin_ObtenerListaUsuarios(ref ErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginLogin_ObtenerListaUsuarios(ref ErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndLogin_ObtenerListaUsuarios(System.IAsyncResult result) {
             string ErrorMsg = base.GetDefaultValueForInitialization<string>();
-            string retVal = ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).EndLogin_ObtenerListaUsuarios(ref ErrorMsg, result);
+            string retVal = ((ISamplerBitacoraWCFService)(this)).EndLogin_ObtenerListaUsuarios(ref ErrorMsg, result);
             // ErrorMsg comes first and the return value second at index 1. The same two-slot
             // layout is used by every ErrorMsg-only operation in this client.
             return new object[] {
@@ -289,23 +289,23 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.BeginLogin_ObtenerIdiomaEmpresa(ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLogin_ObtenerIdiomaEmpresa(ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLogin_ObtenerIdiomaEmpresa(ref ErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.EndLogin_ObtenerIdiomaEmpresa(ref string ErrorMsg, System.IAsyncResult result) {
+        string ISamplerBitacoraWCFService.EndLogin_ObtenerIdiomaEmpresa(ref string ErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndLogin_ObtenerIdiomaEmpresa(ref ErrorMsg, result);
         }
         
         private System.IAsyncResult OnBeginLogin_ObtenerIdiomaEmpresa(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string ErrorMsg = ((string)(inValues[0]));
-            return ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).BeginLogin_ObtenerIdiomaEmpresa(ref ErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginLogin_ObtenerIdiomaEmpresa(ref ErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndLogin_ObtenerIdiomaEmpresa(System.IAsyncResult result) {
             string ErrorMsg = base.GetDefaultValueForInitialization<string>();
-            string retVal = ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).EndLogin_ObtenerIdiomaEmpresa(ref ErrorMsg, result);
+            string retVal = ((ISamplerBitacoraWCFService)(this)).EndLogin_ObtenerIdiomaEmpresa(ref ErrorMsg, result);
             return new object[] {
                     ErrorMsg,
                     retVal};
@@ -339,12 +339,12 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.BeginLogin_ObtenerLabelsPantallaEnIdioma(long IdPantalla, long IdIdioma, ref string ErrorMsg, ref int NroRegs, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLogin_ObtenerLabelsPantallaEnIdioma(long IdPantalla, long IdIdioma, ref string ErrorMsg, ref int NroRegs, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLogin_ObtenerLabelsPantallaEnIdioma(IdPantalla, IdIdioma, ref ErrorMsg, ref NroRegs, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.EndLogin_ObtenerLabelsPantallaEnIdioma(ref string ErrorMsg, ref int NroRegs, System.IAsyncResult result) {
+        string ISamplerBitacoraWCFService.EndLogin_ObtenerLabelsPantallaEnIdioma(ref string ErrorMsg, ref int NroRegs, System.IAsyncResult result) {
             return base.Channel.EndLogin_ObtenerLabelsPantallaEnIdioma(ref ErrorMsg, ref NroRegs, result);
         }
         
@@ -358,13 +358,13 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
             // Login_ObtenerLabelsPantallaEnIdiomaAsync must hold a boxed int. Unboxing requires
             // the exact type, so a boxed long here would throw InvalidCastException.
             int NroRegs = ((int)(inValues[3]));
-            return ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).BeginLogin_ObtenerLabelsPantallaEnIdioma(IdPantalla, IdIdioma, ref ErrorMsg, ref NroRegs, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginLogin_ObtenerLabelsPantallaEnIdioma(IdPantalla, IdIdioma, ref ErrorMsg, ref NroRegs, callback, asyncState);
         }
         
         private object[] OnEndLogin_ObtenerLabelsPantallaEnIdioma(System.IAsyncResult result) {
             string ErrorMsg = base.GetDefaultValueForInitialization<string>();
             int NroRegs = base.GetDefaultValueForInitialization<int>();
-            string retVal = ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).EndLogin_ObtenerLabelsPantallaEnIdioma(ref ErrorMsg, ref NroRegs, result);
+            string retVal = ((ISamplerBitacoraWCFService)(this)).EndLogin_ObtenerLabelsPantallaEnIdioma(ref ErrorMsg, ref NroRegs, result);
             // The layout here is ErrorMsg at index 0, NroRegs at 1 and the label text at 2. The
             // event args read these by position.
             return new object[] {
@@ -404,23 +404,23 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.BeginLogin_ObtenerNombreCliente(ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLogin_ObtenerNombreCliente(ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLogin_ObtenerNombreCliente(ref ErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.EndLogin_ObtenerNombreCliente(ref string ErrorMsg, System.IAsyncResult result) {
+        string ISamplerBitacoraWCFService.EndLogin_ObtenerNombreCliente(ref string ErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndLogin_ObtenerNombreCliente(ref ErrorMsg, result);
         }
         
         private System.IAsyncResult OnBeginLogin_ObtenerNombreCliente(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string ErrorMsg = ((string)(inValues[0]));
-            return ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).BeginLogin_ObtenerNombreCliente(ref ErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginLogin_ObtenerNombreCliente(ref ErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndLogin_ObtenerNombreCliente(System.IAsyncResult result) {
             string ErrorMsg = base.GetDefaultValueForInitialization<string>();
-            string retVal = ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).EndLogin_ObtenerNombreCliente(ref ErrorMsg, result);
+            string retVal = ((ISamplerBitacoraWCFService)(this)).EndLogin_ObtenerNombreCliente(ref ErrorMsg, result);
             return new object[] {
                     ErrorMsg,
                     retVal};
@@ -454,12 +454,12 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.BeginLogin_ObtenerDatosDelUsuario(long IdUsuario, ref string sLogin, ref string sNombre, ref string sEmail, ref string sFechaUltimoLogin, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLogin_ObtenerDatosDelUsuario(long IdUsuario, ref string sLogin, ref string sNombre, ref string sEmail, ref string sFechaUltimoLogin, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLogin_ObtenerDatosDelUsuario(IdUsuario, ref sLogin, ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.EndLogin_ObtenerDatosDelUsuario(ref string sLogin, ref string sNombre, ref string sEmail, ref string sFechaUltimoLogin, ref string ErrorMsg, System.IAsyncResult result) {
+        string ISamplerBitacoraWCFService.EndLogin_ObtenerDatosDelUsuario(ref string sLogin, ref string sNombre, ref string sEmail, ref string sFechaUltimoLogin, ref string ErrorMsg, System.IAsyncResult result) {
             return base.Channel.EndLogin_ObtenerDatosDelUsuario(ref sLogin, ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, result);
         }
         
@@ -472,7 +472,7 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
             string sEmail = ((string)(inValues[3]));
             string sFechaUltimoLogin = ((string)(inValues[4]));
             string ErrorMsg = ((string)(inValues[5]));
-            return ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).BeginLogin_ObtenerDatosDelUsuario(IdUsuario, ref sLogin, ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, callback, asyncState);
+            return ((ISamplerBitacoraWCFService)(this)).BeginLogin_ObtenerDatosDelUsuario(IdUsuario, ref sLogin, ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, callback, asyncState);
         }
         
         private object[] OnEndLogin_ObtenerDatosDelUsuario(System.IAsyncResult result) {
@@ -481,7 +481,7 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
             string sEmail = base.GetDefaultValueForInitialization<string>();
             string sFechaUltimoLogin = base.GetDefaultValueForInitialization<string>();
             string ErrorMsg = base.GetDefaultValueForInitialization<string>();
-            string retVal = ((SamplerBitacoraWCFServ.ISamplerBitacoraWCFService)(this)).EndLogin_ObtenerDatosDelUsuario(ref sLogin, ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, result);
+            string retVal = ((ISamplerBitacoraWCFService)(this)).EndLogin_ObtenerDatosDelUsuario(ref sLogin, ref sNombre, ref sEmail, ref sFechaUltimoLogin, ref ErrorMsg, result);
             // The layout is sLogin, sNombre, sEmail, sFechaUltimoLogin, ErrorMsg, then the return
             // value at index 5. It is one longer than the TraerFotoUsuario layout because of
             // sLogin, so the two must not share index constants.
@@ -531,7 +531,7 @@ namespace Sampler.Android.SamplerBitacoraWCFServ {
         /// user id, so passing them swapped compiles without error because both are long.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SamplerBitacoraWCFServ.ISamplerBitacoraWCFService.BeginLogin_LeerPreferenciasUsuario(long IdIdioma, long IdUsuario, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult ISamplerBitacoraWCFService.BeginLogin_LeerPreferenciasUsuario(long IdIdioma, long IdUsuario, ref string ErrorMsg, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLogin_LeerPreferenciasUsuario(IdIdioma, IdUsuario, ref ErrorMsg, callback, asyncState);
         }
     }

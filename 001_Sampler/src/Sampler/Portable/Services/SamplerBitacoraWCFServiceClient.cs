@@ -1,4 +1,4 @@
-namespace Sampler.Portable.Services {
+namespace Sampler.SamplerBitacoraWCFService {
     using System;
     
     

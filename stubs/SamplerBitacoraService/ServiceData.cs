@@ -1,0 +1,19 @@
+// Stand-in for the laboratory's SOAP service: the data it answers from, one list per data
+// contract of the app's client, loaded from a JSON object with one array per contract name.
+using System.Collections.Generic;
+using System.IO;
+using Newtonsoft.Json;
+using Sampler.SamplerBitacoraWCFService;
+
+namespace SamplerBitacoraService
+{
+    public class ServiceData
+    {
+        public List<CartaControlParametroWCF> CartaControlParametroWCF { get; set; } = new List<CartaControlParametroWCF>();
+
+        public static ServiceData Load(string file)
+        {
+            return JsonConvert.DeserializeObject<ServiceData>(File.ReadAllText(file));
+        }
+    }
+}

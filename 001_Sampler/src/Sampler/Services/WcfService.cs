@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using Sampler.Helpers;
+using Sampler.SamplerBitacoraWCFService;
 
 namespace Sampler.Services
 {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using OxyPlot;
 using Xamarin.Forms;
 using Sampler.Services;
+using Sampler.SamplerBitacoraWCFService;
 using OxyPlot.Series;
 
 namespace Sampler.ViewModels

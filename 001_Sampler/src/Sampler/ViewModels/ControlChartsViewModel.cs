@@ -6,6 +6,7 @@ using Xamarin.Forms;
 using System.Windows.Input;
 using GalaSoft.MvvmLight.Command;
 using Sampler.Services;
+using Sampler.SamplerBitacoraWCFService;
 using Sampler.Helpers;
 
 

@@ -1,0 +1,137 @@
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+
+namespace Sampler.ViewModels
+{
+	/// <summary>
+	/// The one view model the pages bind through the Locator: the view model of each page and the
+	/// menu. Whoever opens a page sets its view model here first.
+	/// </summary>
+	public class MainViewModel : INotifyPropertyChanged
+	{
+		#region Attributes
+
+		static MainViewModel instance;
+		LoginViewModel login;
+		PreferencesViewModel preferences;
+		ControlChartsViewModel controlCharts;
+		ControlChartDetailViewModel controlChartDetail;
+
+		#endregion
+
+		#region Events
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		#endregion
+
+		#region Properties
+
+		public ObservableCollection<MenuItemViewModel> Menu { get; private set; }
+
+		public LoginViewModel Login
+		{
+			set
+			{
+				if (this.login != value)
+				{
+					this.login = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("Login"));
+				}
+			}
+			get
+			{
+				return this.login;
+			}
+		}
+		public PreferencesViewModel Preferences
+		{
+			set
+			{
+				if (this.preferences != value)
+				{
+					this.preferences = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("Preferences"));
+				}
+			}
+			get
+			{
+				return this.preferences;
+			}
+		}
+		public ControlChartsViewModel ControlCharts
+		{
+			set
+			{
+				if (this.controlCharts != value)
+				{
+					this.controlCharts = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("ControlCharts"));
+				}
+			}
+			get
+			{
+				return this.controlCharts;
+			}
+		}
+		public ControlChartDetailViewModel ControlChartDetail
+		{
+			set
+			{
+				if (this.controlChartDetail != value)
+				{
+					this.controlChartDetail = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("ControlChartDetail"));
+				}
+			}
+			get
+			{
+				return this.controlChartDetail;
+			}
+		}
+
+		#endregion
+
+		#region Constructor
+
+		public MainViewModel()
+		{
+			instance = this;
+			this.LoadMenu();
+		}
+
+		#endregion
+
+		#region Singleton
+
+		/// <summary>
+		/// The instance the Locator made, so view models reach the same one the pages bind.
+		/// </summary>
+		public static MainViewModel GetInstance()
+		{
+			return instance ?? new MainViewModel();
+		}
+
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// One entry per flow of the app, and the preferences.
+		/// </summary>
+		void LoadMenu()
+		{
+			this.Menu = new ObservableCollection<MenuItemViewModel>
+			{
+				new MenuItemViewModel { Icon = "analytics_88", Title = "Cartas de Control", PageName = "ParametersControlChartsPage" },
+				new MenuItemViewModel { Icon = "ic_show_chart", Title = "Curvas de Calibración", PageName = "CalibrationCurvesPage" },
+				new MenuItemViewModel { Icon = "ic_assignment", Title = "Mediciones", PageName = "MeasurementGetLotsPage" },
+				new MenuItemViewModel { Icon = "ic_build", Title = "Verificaciones", PageName = "VerificationsPage" },
+				new MenuItemViewModel { Icon = "ic_list", Title = "Ensayos", PageName = "TestsSamplesPage" },
+				new MenuItemViewModel { Icon = "settings_gear_63", Title = "Preferencias", PageName = "PreferencesPage" }
+			};
+		}
+
+		#endregion
+	}
+}

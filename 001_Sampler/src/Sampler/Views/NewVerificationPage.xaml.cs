@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Sampler.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class NewVerificationPage : ContentPage
+    {
+        public NewVerificationPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -10,6 +10,9 @@ namespace SamplerBitacoraService
     public class ServiceData
     {
         public List<CartaControlParametroWCF> CartaControlParametroWCF { get; set; } = new List<CartaControlParametroWCF>();
+        /// <summary>The laboratories (Combos_ObtenerLaboratorios): Id and name in Valor.</summary>
+        public List<IdValor3WCF> Laboratorios { get; set; } = new List<IdValor3WCF>();
+        public List<Usuario> Usuarios { get; set; } = new List<Usuario>();
 
         public static ServiceData Load(string file)
         {

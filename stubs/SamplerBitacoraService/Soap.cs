@@ -60,6 +60,11 @@ namespace SamplerBitacoraService
             }
         }
 
+        public string String(string name)
+        {
+            return this.Value(name);
+        }
+
         string Value(string name)
         {
             var element = this.call.Element(XName.Get(name, Tempuri));

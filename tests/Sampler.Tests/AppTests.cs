@@ -51,7 +51,8 @@ namespace Sampler.Tests
             app.WaitForPage<ContentPage>();
             Assert.IsType<MasterPage>(Application.Current.MainPage);
             Assert.Same(App.Master, Application.Current.MainPage);
-            Assert.Equal(6, app.Main.Menu.Count);
+            Assert.Equal(new[] { "ParametersControlChartsPage", "CalibrationCurvesPage", "MeasurementGetLotsPage", "VerificationsPage", "TestsSamplesPage", "PreferencesPage" },
+                app.Main.Menu.Select(m => m.PageName));
         }
 
         [Fact]

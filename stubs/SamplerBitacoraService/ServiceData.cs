@@ -13,6 +13,10 @@ namespace SamplerBitacoraService
         /// <summary>The laboratories (Combos_ObtenerLaboratorios): Id and name in Valor.</summary>
         public List<IdValor3WCF> Laboratorios { get; set; } = new List<IdValor3WCF>();
         public List<Usuario> Usuarios { get; set; } = new List<Usuario>();
+        public List<VerificacionesEquiposWCF> VerificacionesEquiposWCF { get; set; } = new List<VerificacionesEquiposWCF>();
+        public List<EquipoWCF> EquipoWCF { get; set; } = new List<EquipoWCF>();
+        public List<ParametroWCF> ParametroWCF { get; set; } = new List<ParametroWCF>();
+        public List<CartaControlEquipoWCF> CartaControlEquipoWCF { get; set; } = new List<CartaControlEquipoWCF>();
 
         public static ServiceData Load(string file)
         {

@@ -65,12 +65,30 @@ namespace SamplerBitacoraService
             return this.Value(name);
         }
 
+        /// <summary>The parameter as the client's serializer wrote it: a date, a data contract, ...</summary>
+        public T Read<T>(string name)
+        {
+            try
+            {
+                return (T)new DataContractSerializer(typeof(T), name, Tempuri).ReadObject(this.Element(name).CreateReader());
+            }
+            catch (SerializationException ex)
+            {
+                throw new SoapFaultException(name + " cannot be read: " + ex.Message);
+            }
+        }
+
         string Value(string name)
+        {
+            return this.Element(name).Value;
+        }
+
+        XElement Element(string name)
         {
             var element = this.call.Element(XName.Get(name, Tempuri));
             if (element == null)
                 throw new SoapFaultException(this.Operation + " has no parameter " + name + ".");
-            return element.Value;
+            return element;
         }
     }
 

@@ -16,6 +16,10 @@ namespace Sampler.ViewModels
 		PreferencesViewModel preferences;
 		ControlChartsViewModel controlCharts;
 		ControlChartDetailViewModel controlChartDetail;
+		VerificationsViewModel verifications;
+		NewVerificationViewModel newVerification;
+		EquipmentParametersViewModel equipmentParameters;
+		NewVerificationParameterViewModel newVerificationParameter;
 
 		#endregion
 
@@ -87,6 +91,66 @@ namespace Sampler.ViewModels
 			get
 			{
 				return this.controlChartDetail;
+			}
+		}
+		public VerificationsViewModel Verifications
+		{
+			set
+			{
+				if (this.verifications != value)
+				{
+					this.verifications = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("Verifications"));
+				}
+			}
+			get
+			{
+				return this.verifications;
+			}
+		}
+		public NewVerificationViewModel NewVerification
+		{
+			set
+			{
+				if (this.newVerification != value)
+				{
+					this.newVerification = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("NewVerification"));
+				}
+			}
+			get
+			{
+				return this.newVerification;
+			}
+		}
+		public EquipmentParametersViewModel EquipmentParameters
+		{
+			set
+			{
+				if (this.equipmentParameters != value)
+				{
+					this.equipmentParameters = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("EquipmentParameters"));
+				}
+			}
+			get
+			{
+				return this.equipmentParameters;
+			}
+		}
+		public NewVerificationParameterViewModel NewVerificationParameter
+		{
+			set
+			{
+				if (this.newVerificationParameter != value)
+				{
+					this.newVerificationParameter = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("NewVerificationParameter"));
+				}
+			}
+			get
+			{
+				return this.newVerificationParameter;
 			}
 		}
 

@@ -35,6 +35,9 @@ namespace Sampler.ViewModels
 				case "PreferencesPage":
 					main.Preferences = new PreferencesViewModel();
 					break;
+				case "VerificationsPage":
+					main.Verifications = new VerificationsViewModel();
+					break;
 			}
 			await new NavigationService().NavigateOnMaster(this.PageName);
 		}

@@ -1,4 +1,8 @@
+using System.Windows.Input;
+using GalaSoft.MvvmLight.Command;
+using Sampler.Helpers;
 using Sampler.SamplerBitacoraWCFService;
+using Sampler.Services;
 
 namespace Sampler.ViewModels
 {
@@ -7,5 +11,20 @@ namespace Sampler.ViewModels
 	/// </summary>
 	public class ParametroWCFItemViewModel : ParametroWCF
 	{
+		/// <summary>
+		/// A parameter of the equipment being verified: kept in Settings.Parametro, then the new verification opens.
+		/// </summary>
+		public ICommand SelectEquipmentParameterCommand
+		{
+			get
+			{
+				return new RelayCommand(async () =>
+				{
+					Settings.Parametro = this.IdParametro.ToString();
+					MainViewModel.GetInstance().NewVerificationParameter = new NewVerificationParameterViewModel(this.NombreParametro);
+					await new NavigationService().NavigateOnMaster("NewVerificationParameterPage");
+				});
+			}
+		}
 	}
 }

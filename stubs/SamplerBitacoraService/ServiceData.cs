@@ -13,6 +13,8 @@ namespace SamplerBitacoraService
         /// <summary>The laboratories (Combos_ObtenerLaboratorios): Id and name in Valor.</summary>
         public List<IdValor3WCF> Laboratorios { get; set; } = new List<IdValor3WCF>();
         public List<Usuario> Usuarios { get; set; } = new List<Usuario>();
+        public List<ParametroWCF> ParametroWCF { get; set; } = new List<ParametroWCF>();
+        public List<MedicionesMuestraPlusWCF> MedicionesMuestraPlusWCF { get; set; } = new List<MedicionesMuestraPlusWCF>();
 
         public static ServiceData Load(string file)
         {

@@ -31,6 +31,19 @@ namespace SamplerBitacoraService
 
         public string Operation => this.call.Name.LocalName;
 
+        /// <summary>A date parameter (xs:dateTime), its kind kept as the client sent it.</summary>
+        public DateTime Date(string name)
+        {
+            try
+            {
+                return XmlConvert.ToDateTime(this.Value(name), XmlDateTimeSerializationMode.RoundtripKind);
+            }
+            catch (FormatException)
+            {
+                throw new SoapFaultException(name + " is not a date.");
+            }
+        }
+
         public static SoapRequest Read(Stream stream)
         {
             XDocument document;

@@ -1,4 +1,7 @@
+using System.Windows.Input;
+using GalaSoft.MvvmLight.Command;
 using Sampler.SamplerBitacoraWCFService;
+using Sampler.Services;
 
 namespace Sampler.ViewModels
 {
@@ -7,5 +10,29 @@ namespace Sampler.ViewModels
 	/// </summary>
 	public class CartaControlParametroWCFItemViewModel : CartaControlParametroWCF
 	{
+		#region Commands
+
+		public ICommand SelectControlChartCommand
+		{
+			get
+			{
+				return new RelayCommand(SelectControlChart);
+			}
+		}
+
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// Opens this chart with its measurements.
+		/// </summary>
+		async void SelectControlChart()
+		{
+			MainViewModel.GetInstance().ControlChartDetail = new ControlChartDetailViewModel(this);
+			await new NavigationService().NavigateOnMaster("ControlChartDetailPage");
+		}
+
+		#endregion
 	}
 }

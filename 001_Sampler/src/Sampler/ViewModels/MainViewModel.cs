@@ -14,6 +14,7 @@ namespace Sampler.ViewModels
 		static MainViewModel instance;
 		LoginViewModel login;
 		PreferencesViewModel preferences;
+		ParametersControlChartsViewModel parametersControlCharts;
 		ControlChartsViewModel controlCharts;
 		ControlChartDetailViewModel controlChartDetail;
 
@@ -57,6 +58,21 @@ namespace Sampler.ViewModels
 			get
 			{
 				return this.preferences;
+			}
+		}
+		public ParametersControlChartsViewModel ParametersControlCharts
+		{
+			set
+			{
+				if (this.parametersControlCharts != value)
+				{
+					this.parametersControlCharts = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("ParametersControlCharts"));
+				}
+			}
+			get
+			{
+				return this.parametersControlCharts;
 			}
 		}
 		public ControlChartsViewModel ControlCharts

@@ -32,6 +32,9 @@ namespace Sampler.ViewModels
 			var main = MainViewModel.GetInstance();
 			switch (this.PageName)
 			{
+				case "ParametersControlChartsPage":
+					main.ParametersControlCharts = new ParametersControlChartsViewModel();
+					break;
 				case "PreferencesPage":
 					main.Preferences = new PreferencesViewModel();
 					break;

@@ -1,4 +1,7 @@
+using System.Windows.Input;
+using GalaSoft.MvvmLight.Command;
 using Sampler.SamplerBitacoraWCFService;
+using Sampler.Services;
 
 namespace Sampler.ViewModels
 {
@@ -7,5 +10,29 @@ namespace Sampler.ViewModels
 	/// </summary>
 	public class ParametroWCFItemViewModel : ParametroWCF
 	{
+		#region Commands
+
+		public ICommand SelectParameterCommand
+		{
+			get
+			{
+				return new RelayCommand(SelectParameter);
+			}
+		}
+
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// Opens the control charts of this parameter.
+		/// </summary>
+		async void SelectParameter()
+		{
+			MainViewModel.GetInstance().ControlCharts = new ControlChartsViewModel(this.IdParametro);
+			await new NavigationService().NavigateOnMaster("ControlChartsPage");
+		}
+
+		#endregion
 	}
 }

@@ -17,6 +17,7 @@ namespace SamplerBitacoraService
         public List<EquipoWCF> EquipoWCF { get; set; } = new List<EquipoWCF>();
         public List<ParametroWCF> ParametroWCF { get; set; } = new List<ParametroWCF>();
         public List<CartaControlEquipoWCF> CartaControlEquipoWCF { get; set; } = new List<CartaControlEquipoWCF>();
+        public List<MedicionesMuestraPlusWCF> MedicionesMuestraPlusWCF { get; set; } = new List<MedicionesMuestraPlusWCF>();
 
         public static ServiceData Load(string file)
         {

@@ -11,6 +11,16 @@ namespace Sampler.ViewModels
 	/// </summary>
 	public class ParametroWCFItemViewModel : ParametroWCF
 	{
+		#region Commands
+
+		public ICommand SelectParameterCommand
+		{
+			get
+			{
+				return new RelayCommand(SelectParameter);
+			}
+		}
+
 		/// <summary>
 		/// A parameter of the equipment being verified: kept in Settings.Parametro, then the new verification opens.
 		/// </summary>
@@ -26,5 +36,20 @@ namespace Sampler.ViewModels
 				});
 			}
 		}
+
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// Opens the control charts of this parameter.
+		/// </summary>
+		async void SelectParameter()
+		{
+			MainViewModel.GetInstance().ControlCharts = new ControlChartsViewModel(this.IdParametro);
+			await new NavigationService().NavigateOnMaster("ControlChartsPage");
+		}
+
+		#endregion
 	}
 }

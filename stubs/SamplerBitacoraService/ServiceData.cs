@@ -10,6 +10,8 @@ namespace SamplerBitacoraService
     public class ServiceData
     {
         public List<CartaControlParametroWCF> CartaControlParametroWCF { get; set; } = new List<CartaControlParametroWCF>();
+        public List<GraficasWCF> GraficasWCF { get; set; } = new List<GraficasWCF>();
+        public List<EnsayoWCF> EnsayoWCF { get; set; } = new List<EnsayoWCF>();
 
         public static ServiceData Load(string file)
         {

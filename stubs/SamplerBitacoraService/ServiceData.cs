@@ -12,6 +12,9 @@ namespace SamplerBitacoraService
         public List<CartaControlParametroWCF> CartaControlParametroWCF { get; set; } = new List<CartaControlParametroWCF>();
         public List<GraficasWCF> GraficasWCF { get; set; } = new List<GraficasWCF>();
         public List<EnsayoWCF> EnsayoWCF { get; set; } = new List<EnsayoWCF>();
+        /// <summary>The laboratories (Combos_ObtenerLaboratorios): Id and name in Valor.</summary>
+        public List<IdValor3WCF> Laboratorios { get; set; } = new List<IdValor3WCF>();
+        public List<Usuario> Usuarios { get; set; } = new List<Usuario>();
 
         public static ServiceData Load(string file)
         {

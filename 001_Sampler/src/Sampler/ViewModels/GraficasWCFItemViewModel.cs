@@ -1,4 +1,7 @@
+using System.Windows.Input;
+using GalaSoft.MvvmLight.Command;
 using Sampler.SamplerBitacoraWCFService;
+using Sampler.Services;
 
 namespace Sampler.ViewModels
 {
@@ -7,5 +10,26 @@ namespace Sampler.ViewModels
 	/// </summary>
 	public class GraficasWCFItemViewModel : GraficasWCF
 	{
+		#region Commands
+
+		public ICommand SelectCalibrationCurveCommand
+		{
+			get
+			{
+				return new RelayCommand(SelectCalibrationCurve);
+			}
+		}
+
+		#endregion
+
+		#region Methods
+
+		async void SelectCalibrationCurve()
+		{
+			MainViewModel.GetInstance().CalibrationCurveDetail = new CalibrationCurveDetailViewModel(this);
+			await new NavigationService().NavigateOnMaster("CalibrationCurveDetailPage");
+		}
+
+		#endregion
 	}
 }

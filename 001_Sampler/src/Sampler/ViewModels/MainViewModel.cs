@@ -16,6 +16,9 @@ namespace Sampler.ViewModels
 		PreferencesViewModel preferences;
 		ControlChartsViewModel controlCharts;
 		ControlChartDetailViewModel controlChartDetail;
+		CalibrationCurvesViewModel calibrationCurves;
+		CalibrationCurveDetailViewModel calibrationCurveDetail;
+		TestsSamplesViewModel testsSamples;
 
 		#endregion
 
@@ -87,6 +90,51 @@ namespace Sampler.ViewModels
 			get
 			{
 				return this.controlChartDetail;
+			}
+		}
+		public CalibrationCurvesViewModel CalibrationCurves
+		{
+			set
+			{
+				if (this.calibrationCurves != value)
+				{
+					this.calibrationCurves = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("CalibrationCurves"));
+				}
+			}
+			get
+			{
+				return this.calibrationCurves;
+			}
+		}
+		public CalibrationCurveDetailViewModel CalibrationCurveDetail
+		{
+			set
+			{
+				if (this.calibrationCurveDetail != value)
+				{
+					this.calibrationCurveDetail = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("CalibrationCurveDetail"));
+				}
+			}
+			get
+			{
+				return this.calibrationCurveDetail;
+			}
+		}
+		public TestsSamplesViewModel TestsSamples
+		{
+			set
+			{
+				if (this.testsSamples != value)
+				{
+					this.testsSamples = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("TestsSamples"));
+				}
+			}
+			get
+			{
+				return this.testsSamples;
 			}
 		}
 

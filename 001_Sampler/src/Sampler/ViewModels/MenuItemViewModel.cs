@@ -35,6 +35,12 @@ namespace Sampler.ViewModels
 				case "PreferencesPage":
 					main.Preferences = new PreferencesViewModel();
 					break;
+				case "CalibrationCurvesPage":
+					main.CalibrationCurves = new CalibrationCurvesViewModel();
+					break;
+				case "TestsSamplesPage":
+					main.TestsSamples = new TestsSamplesViewModel();
+					break;
 			}
 			await new NavigationService().NavigateOnMaster(this.PageName);
 		}

@@ -10,6 +10,8 @@ namespace SamplerBitacoraService
     public class ServiceData
     {
         public List<CartaControlParametroWCF> CartaControlParametroWCF { get; set; } = new List<CartaControlParametroWCF>();
+        public List<GraficasWCF> GraficasWCF { get; set; } = new List<GraficasWCF>();
+        public List<EnsayoWCF> EnsayoWCF { get; set; } = new List<EnsayoWCF>();
         /// <summary>The laboratories (Combos_ObtenerLaboratorios): Id and name in Valor.</summary>
         public List<IdValor3WCF> Laboratorios { get; set; } = new List<IdValor3WCF>();
         public List<Usuario> Usuarios { get; set; } = new List<Usuario>();

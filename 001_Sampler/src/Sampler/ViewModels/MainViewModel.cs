@@ -21,6 +21,9 @@ namespace Sampler.ViewModels
 		NewVerificationViewModel newVerification;
 		EquipmentParametersViewModel equipmentParameters;
 		NewVerificationParameterViewModel newVerificationParameter;
+		CalibrationCurvesViewModel calibrationCurves;
+		CalibrationCurveDetailViewModel calibrationCurveDetail;
+		TestsSamplesViewModel testsSamples;
 
 		#endregion
 
@@ -170,6 +173,51 @@ namespace Sampler.ViewModels
 			}
 		}
 
+		public CalibrationCurvesViewModel CalibrationCurves
+		{
+			set
+			{
+				if (this.calibrationCurves != value)
+				{
+					this.calibrationCurves = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("CalibrationCurves"));
+				}
+			}
+			get
+			{
+				return this.calibrationCurves;
+			}
+		}
+		public CalibrationCurveDetailViewModel CalibrationCurveDetail
+		{
+			set
+			{
+				if (this.calibrationCurveDetail != value)
+				{
+					this.calibrationCurveDetail = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("CalibrationCurveDetail"));
+				}
+			}
+			get
+			{
+				return this.calibrationCurveDetail;
+			}
+		}
+		public TestsSamplesViewModel TestsSamples
+		{
+			set
+			{
+				if (this.testsSamples != value)
+				{
+					this.testsSamples = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("TestsSamples"));
+				}
+			}
+			get
+			{
+				return this.testsSamples;
+			}
+		}
 		#endregion
 
 		#region Constructor

@@ -41,6 +41,12 @@ namespace Sampler.ViewModels
 				case "VerificationsPage":
 					main.Verifications = new VerificationsViewModel();
 					break;
+				case "CalibrationCurvesPage":
+					main.CalibrationCurves = new CalibrationCurvesViewModel();
+					break;
+				case "TestsSamplesPage":
+					main.TestsSamples = new TestsSamplesViewModel();
+					break;
 			}
 			await new NavigationService().NavigateOnMaster(this.PageName);
 		}

@@ -10,6 +10,10 @@ namespace SamplerBitacoraService
     public class ServiceData
     {
         public List<CartaControlParametroWCF> CartaControlParametroWCF { get; set; } = new List<CartaControlParametroWCF>();
+        public List<LoteWCF> LoteWCF { get; set; } = new List<LoteWCF>();
+        public List<MedicionesMuestraWCF> MedicionesMuestraWCF { get; set; } = new List<MedicionesMuestraWCF>();
+        public List<VariableParametroWCF> VariableParametroWCF { get; set; } = new List<VariableParametroWCF>();
+        public List<LecturasDeLasVariablesMedicionWCF> LecturasDeLasVariablesMedicionWCF { get; set; } = new List<LecturasDeLasVariablesMedicionWCF>();
 
         public static ServiceData Load(string file)
         {

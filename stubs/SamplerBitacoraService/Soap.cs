@@ -60,6 +60,25 @@ namespace SamplerBitacoraService
             }
         }
 
+        /// <summary>A parameter of any type the client sends (a date, a data contract, an array of them).</summary>
+        public T Read<T>(string name)
+        {
+            var element = this.call.Element(XName.Get(name, Tempuri));
+            if (element == null)
+                throw new SoapFaultException(this.Operation + " has no parameter " + name + ".");
+            using (var reader = element.CreateReader())
+            {
+                try
+                {
+                    return (T)new DataContractSerializer(typeof(T), name, Tempuri).ReadObject(reader);
+                }
+                catch (SerializationException ex)
+                {
+                    throw new SoapFaultException(name + " is not a " + typeof(T).Name + ": " + ex.Message);
+                }
+            }
+        }
+
         string Value(string name)
         {
             var element = this.call.Element(XName.Get(name, Tempuri));

@@ -8,16 +8,19 @@ namespace SamplerBitacoraService
 {
     public partial class Operations
     {
-        /// <summary>The lots of the user's analyst created from F1's day to F2's day.</summary>
+        /// <summary>
+        /// The lots of the user's analyst created from F1's day to F2's day. A lot names no
+        /// laboratory: a user who is not of the laboratory, or not an analyst, has no lots there.
+        /// </summary>
         SoapAnswer Lotes_ObtenerLotesDeUnAnalista(SoapRequest request)
         {
             var idUsuario = request.Long("IdUsuario");
             var f1 = request.Read<System.DateTime>("F1").Date;
             var f2 = request.Read<System.DateTime>("F2").Date;
             var idLaboratorio = request.Long("IdLaboratorio");
-            // TODO: the user's analyst and laboratory
+            var user = this.data.Usuarios.FirstOrDefault(u => u.IdUsuario == idUsuario && u.IdPersonal != 0 && u.IdLaboratorios.Contains(idLaboratorio));
             var lots = this.data.LoteWCF
-                .Where(l => l.Fechacreacion.Date >= f1 && l.Fechacreacion.Date <= f2)
+                .Where(l => user != null && l.Idpersonal == user.IdPersonal && l.Fechacreacion.Date >= f1 && l.Fechacreacion.Date <= f2)
                 .OrderBy(l => l.Fechacreacion).ToArray();
             return new SoapAnswer(lots).Ref("sErrorMsg", string.Empty);
         }

@@ -14,6 +14,9 @@ namespace SamplerBitacoraService
         public List<MedicionesMuestraWCF> MedicionesMuestraWCF { get; set; } = new List<MedicionesMuestraWCF>();
         public List<VariableParametroWCF> VariableParametroWCF { get; set; } = new List<VariableParametroWCF>();
         public List<LecturasDeLasVariablesMedicionWCF> LecturasDeLasVariablesMedicionWCF { get; set; } = new List<LecturasDeLasVariablesMedicionWCF>();
+        /// <summary>The laboratories (Combos_ObtenerLaboratorios): Id and name in Valor.</summary>
+        public List<IdValor3WCF> Laboratorios { get; set; } = new List<IdValor3WCF>();
+        public List<Usuario> Usuarios { get; set; } = new List<Usuario>();
 
         public static ServiceData Load(string file)
         {

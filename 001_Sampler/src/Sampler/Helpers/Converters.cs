@@ -127,7 +127,7 @@ namespace Sampler.Helpers
                 Nombreunidadmedida = variable.Nombreunidadmedida,
                 Nombrevariable = variable.Nombrevariable,
                 Orden = variable.Orden,
-                Siglaunidadmedida = variable.Abreviaturavariable,
+                Siglaunidadmedida = variable.Siglaunidadmedida,
                 Valordefault = variable.Valordefault,
                 Value = variable.Valordefault != null ? variable.Valordefault.Value : 0
             };

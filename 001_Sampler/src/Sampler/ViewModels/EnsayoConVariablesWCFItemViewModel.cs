@@ -1,4 +1,8 @@
+using System.Windows.Input;
+using GalaSoft.MvvmLight.Command;
+using Sampler.Helpers;
 using Sampler.SamplerBitacoraWCFService;
+using Sampler.Services;
 
 namespace Sampler.ViewModels
 {
@@ -7,5 +11,30 @@ namespace Sampler.ViewModels
 	/// </summary>
 	public class EnsayoConVariablesWCFItemViewModel : EnsayoConVariablesWCF
 	{
+		#region Commands
+
+		public ICommand SelectTestCommand
+		{
+			get
+			{
+				return new RelayCommand(SelectTest);
+			}
+		}
+
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// Keeps the test's sample in Settings.IdMuestra and opens the readings of its variables.
+		/// </summary>
+		async void SelectTest()
+		{
+			Settings.IdMuestra = this.Idmuestra.ToString();
+			MainViewModel.GetInstance().MeasurementReadings = new MeasurementReadingsViewModel(this);
+			await new NavigationService().NavigateOnMaster("MeasurementReadingsPage");
+		}
+
+		#endregion
 	}
 }

@@ -1,4 +1,8 @@
+using System.Windows.Input;
+using GalaSoft.MvvmLight.Command;
+using Sampler.Helpers;
 using Sampler.SamplerBitacoraWCFService;
+using Sampler.Services;
 
 namespace Sampler.ViewModels
 {
@@ -7,5 +11,30 @@ namespace Sampler.ViewModels
 	/// </summary>
 	public class LoteWCFItemViewModel : LoteWCF
 	{
+		#region Commands
+
+		public ICommand SelectLotCommand
+		{
+			get
+			{
+				return new RelayCommand(SelectLot);
+			}
+		}
+
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// Keeps the lot in Settings.IdLote and opens its tests of the lot's parameter.
+		/// </summary>
+		async void SelectLot()
+		{
+			Settings.IdLote = this.Idlote.ToString();
+			MainViewModel.GetInstance().MeasurementTestsByLot = new MeasurementTestsByLotViewModel(this.Idparametro);
+			await new NavigationService().NavigateOnMaster("MeasurementTestsByLotPage");
+		}
+
+		#endregion
 	}
 }

@@ -16,6 +16,10 @@ namespace Sampler.ViewModels
 		PreferencesViewModel preferences;
 		ControlChartsViewModel controlCharts;
 		ControlChartDetailViewModel controlChartDetail;
+		MeasurementGetLotsViewModel measurementGetLots;
+		MeasurementTestsByLotViewModel measurementTestsByLot;
+		MeasurementReadingsViewModel measurementReadings;
+		ResultsViewModel results;
 
 		#endregion
 
@@ -87,6 +91,66 @@ namespace Sampler.ViewModels
 			get
 			{
 				return this.controlChartDetail;
+			}
+		}
+		public MeasurementGetLotsViewModel MeasurementGetLots
+		{
+			set
+			{
+				if (this.measurementGetLots != value)
+				{
+					this.measurementGetLots = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("MeasurementGetLots"));
+				}
+			}
+			get
+			{
+				return this.measurementGetLots;
+			}
+		}
+		public MeasurementTestsByLotViewModel MeasurementTestsByLot
+		{
+			set
+			{
+				if (this.measurementTestsByLot != value)
+				{
+					this.measurementTestsByLot = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("MeasurementTestsByLot"));
+				}
+			}
+			get
+			{
+				return this.measurementTestsByLot;
+			}
+		}
+		public MeasurementReadingsViewModel MeasurementReadings
+		{
+			set
+			{
+				if (this.measurementReadings != value)
+				{
+					this.measurementReadings = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("MeasurementReadings"));
+				}
+			}
+			get
+			{
+				return this.measurementReadings;
+			}
+		}
+		public ResultsViewModel Results
+		{
+			set
+			{
+				if (this.results != value)
+				{
+					this.results = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("Results"));
+				}
+			}
+			get
+			{
+				return this.results;
 			}
 		}
 

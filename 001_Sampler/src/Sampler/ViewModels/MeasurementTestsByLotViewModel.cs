@@ -6,6 +6,7 @@ using System.Windows.Input;
 using GalaSoft.MvvmLight.Command;
 using Sampler.Services;
 using Sampler.Helpers;
+using Sampler.SamplerBitacoraWCFService;
 
 namespace Sampler.ViewModels
 {

@@ -35,6 +35,9 @@ namespace Sampler.ViewModels
 				case "PreferencesPage":
 					main.Preferences = new PreferencesViewModel();
 					break;
+				case "MeasurementGetLotsPage":
+					main.MeasurementGetLots = new MeasurementGetLotsViewModel();
+					break;
 			}
 			await new NavigationService().NavigateOnMaster(this.PageName);
 		}

@@ -12,6 +12,10 @@ namespace SamplerBitacoraService
         public List<CartaControlParametroWCF> CartaControlParametroWCF { get; set; } = new List<CartaControlParametroWCF>();
         public List<GraficasWCF> GraficasWCF { get; set; } = new List<GraficasWCF>();
         public List<EnsayoWCF> EnsayoWCF { get; set; } = new List<EnsayoWCF>();
+        public List<LoteWCF> LoteWCF { get; set; } = new List<LoteWCF>();
+        public List<MedicionesMuestraWCF> MedicionesMuestraWCF { get; set; } = new List<MedicionesMuestraWCF>();
+        public List<VariableParametroWCF> VariableParametroWCF { get; set; } = new List<VariableParametroWCF>();
+        public List<LecturasDeLasVariablesMedicionWCF> LecturasDeLasVariablesMedicionWCF { get; set; } = new List<LecturasDeLasVariablesMedicionWCF>();
         /// <summary>The laboratories (Combos_ObtenerLaboratorios): Id and name in Valor.</summary>
         public List<IdValor3WCF> Laboratorios { get; set; } = new List<IdValor3WCF>();
         public List<Usuario> Usuarios { get; set; } = new List<Usuario>();

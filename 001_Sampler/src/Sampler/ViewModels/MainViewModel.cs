@@ -24,6 +24,10 @@ namespace Sampler.ViewModels
 		CalibrationCurvesViewModel calibrationCurves;
 		CalibrationCurveDetailViewModel calibrationCurveDetail;
 		TestsSamplesViewModel testsSamples;
+		MeasurementGetLotsViewModel measurementGetLots;
+		MeasurementTestsByLotViewModel measurementTestsByLot;
+		MeasurementReadingsViewModel measurementReadings;
+		ResultsViewModel results;
 
 		#endregion
 
@@ -216,6 +220,66 @@ namespace Sampler.ViewModels
 			get
 			{
 				return this.testsSamples;
+			}
+		}
+		public MeasurementGetLotsViewModel MeasurementGetLots
+		{
+			set
+			{
+				if (this.measurementGetLots != value)
+				{
+					this.measurementGetLots = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("MeasurementGetLots"));
+				}
+			}
+			get
+			{
+				return this.measurementGetLots;
+			}
+		}
+		public MeasurementTestsByLotViewModel MeasurementTestsByLot
+		{
+			set
+			{
+				if (this.measurementTestsByLot != value)
+				{
+					this.measurementTestsByLot = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("MeasurementTestsByLot"));
+				}
+			}
+			get
+			{
+				return this.measurementTestsByLot;
+			}
+		}
+		public MeasurementReadingsViewModel MeasurementReadings
+		{
+			set
+			{
+				if (this.measurementReadings != value)
+				{
+					this.measurementReadings = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("MeasurementReadings"));
+				}
+			}
+			get
+			{
+				return this.measurementReadings;
+			}
+		}
+		public ResultsViewModel Results
+		{
+			set
+			{
+				if (this.results != value)
+				{
+					this.results = value;
+					if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("Results"));
+				}
+			}
+			get
+			{
+				return this.results;
 			}
 		}
 		#endregion

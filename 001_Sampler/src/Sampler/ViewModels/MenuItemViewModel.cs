@@ -47,6 +47,9 @@ namespace Sampler.ViewModels
 				case "TestsSamplesPage":
 					main.TestsSamples = new TestsSamplesViewModel();
 					break;
+				case "MeasurementGetLotsPage":
+					main.MeasurementGetLots = new MeasurementGetLotsViewModel();
+					break;
 			}
 			await new NavigationService().NavigateOnMaster(this.PageName);
 		}

@@ -1,4 +1,5 @@
 // Stand-in for the laboratory's SOAP service: the operations of the control-chart flow.
+using System;
 using System.Linq;
 
 namespace SamplerBitacoraService
@@ -33,8 +34,8 @@ namespace SamplerBitacoraService
         {
             var idParametro = request.Long("IdParametro");
             var idClaseMuestra = request.Long("IdClaseMuestra");
-            var from = request.Date("F1");
-            var to = request.Date("F2");
+            var from = request.Read<DateTime>("F1");
+            var to = request.Read<DateTime>("F2");
             var measurements = this.data.MedicionesMuestraPlusWCF
                 .Where(m => m.Idparametro == idParametro && m.IdClasemuestra == idClaseMuestra)
                 .Where(m => m.Fechahoramedicion >= from && m.Fechahoramedicion <= to)

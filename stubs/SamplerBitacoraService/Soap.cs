@@ -31,19 +31,6 @@ namespace SamplerBitacoraService
 
         public string Operation => this.call.Name.LocalName;
 
-        /// <summary>A date parameter (xs:dateTime), its kind kept as the client sent it.</summary>
-        public DateTime Date(string name)
-        {
-            try
-            {
-                return XmlConvert.ToDateTime(this.Value(name), XmlDateTimeSerializationMode.RoundtripKind);
-            }
-            catch (FormatException)
-            {
-                throw new SoapFaultException(name + " is not a date.");
-            }
-        }
-
         public static SoapRequest Read(Stream stream)
         {
             XDocument document;
@@ -70,25 +57,6 @@ namespace SamplerBitacoraService
             catch (FormatException)
             {
                 throw new SoapFaultException(name + " is not a whole number.");
-            }
-        }
-
-        /// <summary>A parameter of any type the client sends (a date, a data contract, an array of them).</summary>
-        public T Read<T>(string name)
-        {
-            var element = this.call.Element(XName.Get(name, Tempuri));
-            if (element == null)
-                throw new SoapFaultException(this.Operation + " has no parameter " + name + ".");
-            using (var reader = element.CreateReader())
-            {
-                try
-                {
-                    return (T)new DataContractSerializer(typeof(T), name, Tempuri).ReadObject(reader);
-                }
-                catch (SerializationException ex)
-                {
-                    throw new SoapFaultException(name + " is not a " + typeof(T).Name + ": " + ex.Message);
-                }
             }
         }
 

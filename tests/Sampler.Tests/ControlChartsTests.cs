@@ -60,6 +60,8 @@ namespace Sampler.Tests
             Assert.Equal(new[] { "Alcalinidad", "Conductividad", "pH" }, Shown<ParametroWCFItemViewModel>(app, page, p => p.NombreParametro));
             var search = AppHarness.Find<SearchBar>(page).Single();
             search.Text = "DAD";
+            ((ISearchBarController)search).OnSearchButtonPressed();
+            Assert.NotNull(search.SearchCommand);
             Assert.Equal(new[] { "Alcalinidad", "Conductividad" }, Shown<ParametroWCFItemViewModel>(app, page, p => p.NombreParametro));
             search.Text = "";
             Assert.Equal(3, Shown<ParametroWCFItemViewModel>(app, page, p => p.NombreParametro).Length);

@@ -206,6 +206,14 @@ namespace Sampler.ViewModels
 			}
 		}
 
+		public ICommand SearchCommand
+		{
+			get
+			{
+				return new RelayCommand(Search);
+			}
+		}
+
 		#endregion
 
 	}

@@ -83,6 +83,20 @@ namespace Sampler.Tests
         }
 
         [Fact]
+        public void AnEquipmentWithoutParametersSaysSoAndGoesBack()
+        {
+            var data = Data();
+            data.CartaControlEquipoWCF.RemoveAll(c => c.IdEquipo == 2);
+            using var app = Start(data);
+            OpenVerifications(app).NewVerificationCommand.Execute(null);
+            var page = app.WaitForPage<NewVerificationPage>();
+            app.WaitUntil(() => app.Main.NewVerification.Equipment != null, "equipment");
+            app.Main.NewVerification.Equipment.Single(e => e.Idequipo == 2).SelectEquipmentCommand.Execute(null);
+            Assert.Equal("Error: No existen parámetros para este equipo", app.WaitForAlert());
+            app.WaitUntil(() => app.Phone.ShownPage == page, "equipment page again");
+        }
+
+        [Fact]
         public void ASavedVerificationCarriesThePositionAndShowsInTheList()
         {
             var data = Data();

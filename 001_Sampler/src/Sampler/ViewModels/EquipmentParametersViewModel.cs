@@ -21,6 +21,7 @@ namespace Sampler.ViewModels
 		#region Attributes
 
 		DialogService dialogService;
+		NavigationService navigationService;
 		ObservableCollection<ParametroWCFItemViewModel> parameters;
 		SamplerBitacoraWCFServiceClient proxy;
 		WcfService wcfService;
@@ -82,6 +83,7 @@ namespace Sampler.ViewModels
 		public EquipmentParametersViewModel()
 		{
 			this.dialogService = new DialogService();
+			this.navigationService = new NavigationService();
 			this.wcfService = new WcfService();
 			this.proxy = this.wcfService.Proxy;
 			this.proxy.Basicas_ObtenerParametrosDelEquipoCompleted += Proxy_Basicas_ObtenerParametrosDelEquipoCompleted;
@@ -103,6 +105,15 @@ namespace Sampler.ViewModels
 			{
 				if (e.sErrorMsg == string.Empty)
 				{
+					if (e.Result.Length == 0)
+					{
+						Device.BeginInvokeOnMainThread(() =>
+						{
+							this.dialogService.ShowMessage("Error", "No existen parámetros para este equipo");
+							this.navigationService.BackOnMaster();
+						});
+						return;
+					}
 					var myParameters = new ObservableCollection<ParametroWCFItemViewModel>();
 					foreach (var parameter in e.Result)
 					{
@@ -115,7 +126,9 @@ namespace Sampler.ViewModels
 					Device.BeginInvokeOnMainThread(() =>
 					{
 						this.dialogService.ShowMessage("Error", e.sErrorMsg);
+						this.navigationService.BackOnMaster();
 					});
+					return;
 				}
 			}
 			catch (Exception ex)

@@ -20,6 +20,7 @@ namespace Sampler.ViewModels
 		#region Attributes
 
 		DialogService dialogService;
+		NavigationService navigationService;
 		ObservableCollection<EquipoWCFItemViewModel> equipment;
 		SamplerBitacoraWCFServiceClient proxy;
 		WcfService wcfService;
@@ -74,6 +75,7 @@ namespace Sampler.ViewModels
 		public NewVerificationViewModel()
 		{
 			this.dialogService = new DialogService();
+			this.navigationService = new NavigationService();
 			this.wcfService = new WcfService();
 			this.proxy = this.wcfService.Proxy;
 			this.proxy.Equipos_ObtenerEquiposTodosCompleted += Proxy_Equipos_ObtenerEquiposTodosCompleted;
@@ -95,6 +97,15 @@ namespace Sampler.ViewModels
 			{
 				if (e.sErrorMsg == string.Empty)
 				{
+					if (e.Result.Length == 0)
+					{
+						Device.BeginInvokeOnMainThread(() =>
+						{
+							this.dialogService.ShowMessage("Error", "No existen equipos para verificar");
+							this.navigationService.BackOnMaster();
+						});
+						return;
+					}
 					var myEquipment = new ObservableCollection<EquipoWCFItemViewModel>();
 					foreach (var item in e.Result)
 					{
@@ -107,7 +118,9 @@ namespace Sampler.ViewModels
 					Device.BeginInvokeOnMainThread(() =>
 					{
 						this.dialogService.ShowMessage("Error", e.sErrorMsg);
+						this.navigationService.BackOnMaster();
 					});
+					return;
 				}
 			}
 			catch (Exception ex)

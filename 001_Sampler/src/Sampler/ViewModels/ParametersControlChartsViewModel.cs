@@ -144,7 +144,7 @@ namespace Sampler.ViewModels
 			{
 				Device.BeginInvokeOnMainThread(() =>
 				{
-					this.dialogService.ShowMessage("Error", (ex.InnerException ?? ex).Message);
+					this.dialogService.ShowMessage("Error", ex.Message);
 				});
 			}
 			this.IsRefreshing = false;

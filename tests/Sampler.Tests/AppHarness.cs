@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Plugin.Settings;
 using Sampler.Helpers;
 using Sampler.ViewModels;
@@ -54,6 +56,27 @@ namespace Sampler.Tests
         {
             this.WaitUntil(() => this.Phone.Alerts.Count > this.alertsSeen, "alert");
             return this.Phone.Alerts[this.alertsSeen++];
+        }
+
+        /// <summary>The data file the service stand-in ships with.</summary>
+        public static ServiceData ShippedData()
+        {
+            return ServiceData.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
+        }
+
+        /// <summary>Taps the menu entry of the page once the menu's first page shows.</summary>
+        public void OpenFromMenu(string pageName)
+        {
+            this.WaitForPage<ContentPage>();
+            this.Main.Menu.Single(m => m.PageName == pageName).NavigateCommand.Execute(null);
+        }
+
+        /// <summary>The items of the page's list, once it shows any.</summary>
+        public List<T> Shown<T>(Page page)
+        {
+            var list = Find<ListView>(page).Single();
+            this.WaitUntil(() => list.ItemsSource != null, page.GetType().Name + " list");
+            return list.ItemsSource.Cast<T>().ToList();
         }
 
         /// <summary>The views of type T on the element, in order.</summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using OxyPlot.Axes;
 using OxyPlot.Series;
@@ -30,39 +29,31 @@ namespace Sampler.Tests
         }
 
         /// <summary>The app at its menu, logged in to laboratory 1, with the menu entry tapped.</summary>
-        static AppHarness OpenFromMenu(ServiceData data, string title)
+        static AppHarness OpenFromMenu(ServiceData data, string pageName)
         {
             var app = new AppHarness(data, () => { Settings.IsRemember = true; Settings.IdLaboratorio = "1"; });
-            app.WaitForPage<ContentPage>();
-            app.Main.Menu.Single(m => m.Title == title).NavigateCommand.Execute(null);
+            app.OpenFromMenu(pageName);
             return app;
-        }
-
-        static List<T> Shown<T>(AppHarness app, Page page)
-        {
-            var list = AppHarness.Find<ListView>(page).Single();
-            app.WaitUntil(() => list.ItemsSource != null, "list");
-            return list.ItemsSource.Cast<T>().ToList();
         }
 
         [Fact]
         public void TheLaboratorysCurvesShowNewestFirstAndFilterByName()
         {
-            using var app = OpenFromMenu(Data(), "Curvas de Calibración");
+            using var app = OpenFromMenu(Data(), "CalibrationCurvesPage");
             var page = app.WaitForPage<CalibrationCurvesPage>();
-            Assert.Equal(new[] { "Fosfatos", "Nitratos" }, Shown<GraficasWCFItemViewModel>(app, page).Select(c => c.NombreGrafica));
+            Assert.Equal(new[] { "Fosfatos", "Nitratos" }, app.Shown<GraficasWCFItemViewModel>(page).Select(c => c.NombreGrafica));
             app.Main.CalibrationCurves.Filter = "NITR";
-            Assert.Equal(new[] { "Nitratos" }, Shown<GraficasWCFItemViewModel>(app, page).Select(c => c.NombreGrafica));
+            Assert.Equal(new[] { "Nitratos" }, app.Shown<GraficasWCFItemViewModel>(page).Select(c => c.NombreGrafica));
             app.Main.CalibrationCurves.Filter = "";
-            Assert.Equal(2, Shown<GraficasWCFItemViewModel>(app, page).Count);
+            Assert.Equal(2, app.Shown<GraficasWCFItemViewModel>(page).Count);
             Assert.False(app.Main.CalibrationCurves.IsRefreshing);
         }
 
         [Fact]
         public void ACurveOpensItsLineOverItsScale()
         {
-            using var app = OpenFromMenu(Data(), "Curvas de Calibración");
-            var curve = Shown<GraficasWCFItemViewModel>(app, app.WaitForPage<CalibrationCurvesPage>()).Single(c => c.NombreGrafica == "Nitratos");
+            using var app = OpenFromMenu(Data(), "CalibrationCurvesPage");
+            var curve = app.Shown<GraficasWCFItemViewModel>(app.WaitForPage<CalibrationCurvesPage>()).Single(c => c.NombreGrafica == "Nitratos");
             curve.SelectCalibrationCurveCommand.Execute(null);
             var chart = AppHarness.Find<PlotView>(app.WaitForPage<CalibrationCurveDetailPage>()).Single().Model;
             var line = (LineSeries)chart.Series.Single();
@@ -75,8 +66,8 @@ namespace Sampler.Tests
         [Fact]
         public void ACurveWithoutInterceptOrScaleShowsItsFieldsWithoutALine()
         {
-            using var app = OpenFromMenu(Data(), "Curvas de Calibración");
-            var curve = Shown<GraficasWCFItemViewModel>(app, app.WaitForPage<CalibrationCurvesPage>()).Single(c => c.NombreGrafica == "Fosfatos");
+            using var app = OpenFromMenu(Data(), "CalibrationCurvesPage");
+            var curve = app.Shown<GraficasWCFItemViewModel>(app.WaitForPage<CalibrationCurvesPage>()).Single(c => c.NombreGrafica == "Fosfatos");
             curve.SelectCalibrationCurveCommand.Execute(null);
             Assert.Equal("Error: La curva no tiene pendiente, intercepto o escala X para graficarla", app.WaitForAlert());
             var page = app.WaitForPage<CalibrationCurveDetailPage>();
@@ -89,7 +80,7 @@ namespace Sampler.Tests
         {
             var data = Data();
             data.GraficasWCF.RemoveAll(c => c.IdLaboratorio == 1);
-            using var app = OpenFromMenu(data, "Curvas de Calibración");
+            using var app = OpenFromMenu(data, "CalibrationCurvesPage");
             Assert.Equal("Error: No existen curvas de calibración para este laboratorio", app.WaitForAlert());
             app.WaitUntil(() => App.Navigator.Navigation.NavigationStack.Count == 1, "back at the menu's first page");
         }
@@ -97,9 +88,9 @@ namespace Sampler.Tests
         [Fact]
         public void TheLaboratorysTestsShowByName()
         {
-            using var app = OpenFromMenu(Data(), "Ensayos");
+            using var app = OpenFromMenu(Data(), "TestsSamplesPage");
             var page = app.WaitForPage<TestsSamplesPage>();
-            Assert.Equal(new[] { "Nitratos", "pH" }, Shown<EnsayoWCF>(app, page).Select(t => t.Nombreparametro));
+            Assert.Equal(new[] { "Nitratos", "pH" }, app.Shown<EnsayoWCF>(page).Select(t => t.Nombreparametro));
         }
     }
 }

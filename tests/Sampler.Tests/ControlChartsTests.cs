@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using OxyPlot;
 using OxyPlot.Series;
@@ -18,28 +17,19 @@ namespace Sampler.Tests
         /// <summary>The app started with a remembered login of the analyst, the menu's control-chart entry tapped.</summary>
         static AppHarness OpenParameters(string idPersonal, out Page home)
         {
-            var data = ServiceData.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
-            var app = new AppHarness(data, () => { Settings.IsRemember = true; Settings.IdPersonal = idPersonal; });
+            var app = new AppHarness(AppHarness.ShippedData(), () => { Settings.IsRemember = true; Settings.IdPersonal = idPersonal; });
             home = app.WaitForPage<ContentPage>();
-            app.Main.Menu.Single(m => m.PageName == "ParametersControlChartsPage").NavigateCommand.Execute(null);
+            app.OpenFromMenu("ParametersControlChartsPage");
             return app;
-        }
-
-        /// <summary>The names the page's list shows, once it shows any.</summary>
-        static string[] Shown<TItem>(AppHarness app, Page page, Func<TItem, string> name)
-        {
-            var list = AppHarness.Find<ListView>(page).Single();
-            app.WaitUntil(() => list.ItemsSource != null, page.GetType().Name + " list");
-            return list.ItemsSource.Cast<TItem>().Select(name).ToArray();
         }
 
         static void OpenChart(AppHarness app, string parameter, string chart)
         {
             var parameters = app.WaitForPage<ParametersControlChartsPage>();
-            Shown<ParametroWCFItemViewModel>(app, parameters, p => p.NombreParametro);
+            app.Shown<ParametroWCFItemViewModel>(parameters);
             app.Main.ParametersControlCharts.Parameters.Single(p => p.NombreParametro == parameter).SelectParameterCommand.Execute(null);
             var charts = app.WaitForPage<ControlChartsPage>();
-            Shown<CartaControlParametroWCFItemViewModel>(app, charts, c => c.NombreCCP);
+            app.Shown<CartaControlParametroWCFItemViewModel>(charts);
             app.Main.ControlCharts.ControlCharts.Single(c => c.NombreCCP == chart).SelectControlChartCommand.Execute(null);
             app.WaitForPage<ControlChartDetailPage>();
         }
@@ -57,14 +47,14 @@ namespace Sampler.Tests
         {
             using var app = OpenParameters("11", out _);
             var page = app.WaitForPage<ParametersControlChartsPage>();
-            Assert.Equal(new[] { "Alcalinidad", "Conductividad", "pH" }, Shown<ParametroWCFItemViewModel>(app, page, p => p.NombreParametro));
+            Assert.Equal(new[] { "Alcalinidad", "Conductividad", "pH" }, app.Shown<ParametroWCFItemViewModel>(page).Select(p => p.NombreParametro));
             var search = AppHarness.Find<SearchBar>(page).Single();
             search.Text = "DAD";
             ((ISearchBarController)search).OnSearchButtonPressed();
             Assert.NotNull(search.SearchCommand);
-            Assert.Equal(new[] { "Alcalinidad", "Conductividad" }, Shown<ParametroWCFItemViewModel>(app, page, p => p.NombreParametro));
+            Assert.Equal(new[] { "Alcalinidad", "Conductividad" }, app.Shown<ParametroWCFItemViewModel>(page).Select(p => p.NombreParametro));
             search.Text = "";
-            Assert.Equal(3, Shown<ParametroWCFItemViewModel>(app, page, p => p.NombreParametro).Length);
+            Assert.Equal(3, app.Shown<ParametroWCFItemViewModel>(page).Count);
         }
 
         [Fact]
@@ -101,9 +91,9 @@ namespace Sampler.Tests
             app.WaitUntil(() => app.Phone.ShownPage == home, "menu page's first page");
             // A parameter without charts.
             Settings.IdPersonal = "11";
-            app.Main.Menu.Single(m => m.PageName == "ParametersControlChartsPage").NavigateCommand.Execute(null);
+            app.OpenFromMenu("ParametersControlChartsPage");
             var parameters = app.WaitForPage<ParametersControlChartsPage>();
-            Shown<ParametroWCFItemViewModel>(app, parameters, p => p.NombreParametro);
+            app.Shown<ParametroWCFItemViewModel>(parameters);
             app.Main.ParametersControlCharts.Parameters.Single(p => p.NombreParametro == "Alcalinidad").SelectParameterCommand.Execute(null);
             Assert.Equal("Error: No existen cartas para este parámeto", app.WaitForAlert());
             app.WaitUntil(() => app.Phone.ShownPage == parameters, "parameters page again");

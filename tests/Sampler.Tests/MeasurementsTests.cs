@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using Sampler.Helpers;
 using Sampler.Views;
@@ -14,7 +13,7 @@ namespace Sampler.Tests
         /// <summary>The app at its menu, logged in as analista1 (analyst 11) of laboratory 1, on the stand-in's data file.</summary>
         static AppHarness Start(Action<ServiceData> change = null)
         {
-            var data = ServiceData.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
+            var data = AppHarness.ShippedData();
             change?.Invoke(data);
             var app = new AppHarness(data, () =>
             {
@@ -33,7 +32,7 @@ namespace Sampler.Tests
         /// </summary>
         static string OpenLotsOfMarch(AppHarness app)
         {
-            app.Main.Menu.Single(m => m.Title == "Mediciones").NavigateCommand.Execute(null);
+            app.OpenFromMenu("MeasurementGetLotsPage");
             app.WaitForPage<MeasurementGetLotsPage>();
             var lots = app.Main.MeasurementGetLots;
             var message = app.WaitForAlert();

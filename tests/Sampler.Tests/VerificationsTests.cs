@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using Plugin.Geolocator;
 using Plugin.Geolocator.Abstractions;
@@ -25,15 +24,9 @@ namespace Sampler.Tests
             });
         }
 
-        static ServiceData Data()
-        {
-            return ServiceData.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
-        }
-
         static VerificationsViewModel OpenVerifications(AppHarness app)
         {
-            app.WaitForPage<ContentPage>();
-            app.Main.Menu.Single(m => m.PageName == "VerificationsPage").NavigateCommand.Execute(null);
+            app.OpenFromMenu("VerificationsPage");
             app.WaitForPage<VerificationsPage>();
             return app.Main.Verifications;
         }
@@ -55,7 +48,7 @@ namespace Sampler.Tests
         [Fact]
         public void TheFlowListsTheStandInsVerificationsEquipmentAndParameters()
         {
-            using var app = Start(Data());
+            using var app = Start(AppHarness.ShippedData());
             var verifications = OpenVerifications(app);
             // The last day counts whole: a verification at 11:00 on 2024-03-20 is in.
             verifications.Fecha1 = new DateTime(2024, 3, 1);
@@ -85,7 +78,7 @@ namespace Sampler.Tests
         [Fact]
         public void AnEquipmentWithoutParametersSaysSoAndGoesBack()
         {
-            var data = Data();
+            var data = AppHarness.ShippedData();
             data.CartaControlEquipoWCF.RemoveAll(c => c.IdEquipo == 2);
             using var app = Start(data);
             OpenVerifications(app).NewVerificationCommand.Execute(null);
@@ -99,7 +92,7 @@ namespace Sampler.Tests
         [Fact]
         public void ASavedVerificationCarriesThePositionAndShowsInTheList()
         {
-            var data = Data();
+            var data = AppHarness.ShippedData();
             using var app = Start(data);
             ((Geolocator)CrossGeolocator.Current).Position = new Position(-2.1962, -79.8862);
             var verification = OpenNewVerificationOfPh(app);
@@ -121,7 +114,7 @@ namespace Sampler.Tests
         [Fact]
         public void SavingNeedsANumberAndWithoutAPositionSendsZeros()
         {
-            var data = Data();
+            var data = AppHarness.ShippedData();
             using var app = Start(data);
             ((Geolocator)CrossGeolocator.Current).Position = null;
             var verification = OpenNewVerificationOfPh(app);

@@ -15,9 +15,9 @@ namespace Sampler.Tests
     public class ControlChartsTests
     {
         /// <summary>The app started with a remembered login of the analyst, the menu's control-chart entry tapped.</summary>
-        static AppHarness OpenParameters(string idPersonal, out Page home)
+        static AppHarness OpenParameters(string idPersonal, out Page home, ServiceData data = null)
         {
-            var app = new AppHarness(AppHarness.ShippedData(), () => { Settings.IsRemember = true; Settings.IdPersonal = idPersonal; });
+            var app = new AppHarness(data ?? AppHarness.ShippedData(), () => { Settings.IsRemember = true; Settings.IdPersonal = idPersonal; });
             home = app.WaitForPage<ContentPage>();
             app.OpenFromMenu("ParametersControlChartsPage");
             return app;
@@ -69,6 +69,19 @@ namespace Sampler.Tests
             Assert.Equal(new[] { 7.0, 7.05, 6.95, 7.1, 6.9, 7.15, 6.85 }, lines.Skip(1).Select(l => l[0].Item2));
             Assert.All(lines.Skip(1), l => Assert.Equal(new[] { 15.0, 61.0 }, l.Select(p => p.Item1)));
             Assert.All(lines.Skip(1), l => Assert.Equal(l[0].Item2, l[1].Item2));
+        }
+
+        [Fact]
+        public void AChartAcrossNewYearRunsLeftToRight()
+        {
+            var data = AppHarness.ShippedData();
+            data.CartaControlParametroWCF.Single(c => c.NombreCCP == "pH patrón 7,00").Fecha1 = new DateTime(2023, 12, 1);
+            using var app = OpenParameters("11", out _, data);
+            OpenChart(app, "pH", "pH patrón 7,00");
+            var lines = Lines(app);
+            // 2023-12-20 is day 354; the 2024 dates go on from day 365.
+            Assert.Equal(new[] { 354.0, 380.0, 406.0, 426.0 }, lines[0].Select(p => p.Item1));
+            Assert.All(lines.Skip(1), l => Assert.Equal(new[] { 354.0, 426.0 }, l.Select(p => p.Item1)));
         }
 
         [Fact]

@@ -141,10 +141,12 @@ namespace Sampler.ViewModels
 			// Sorting by date joins the points left to right. It also makes the first and last
 			// elements the ends of the horizontal lines.
 			arrayMeasurements = arrayMeasurements.OrderBy(m => m.Fechahoramedicion).ToArray();
+			DateTime yearStart = new DateTime(arrayMeasurements[0].Fechahoramedicion.Value.Year, 1, 1);
 			foreach (SamplerBitacoraWCFService.MedicionesMuestraPlusWCF medicion in arrayMeasurements)
 			{
-				// X is the day within the year, 1 to 366; the year itself is not plotted.
-				double x = (Double)medicion.Fechahoramedicion.Value.DayOfYear;
+				// X counts days from 1 January of the first measurement's year, starting at 1;
+				// dates in later years continue past 366.
+				double x = (Double)((medicion.Fechahoramedicion.Value.Date - yearStart).Days + 1);
 				double y = (Double)medicion.Valormedidonumerico.Value;
 				DataPoint d = new DataPoint(x, y);
 				s2.Points.Add(d);
@@ -162,8 +164,8 @@ namespace Sampler.ViewModels
 			};
 			// Every reference line runs from the first to the last measurement day, e.g. from day
 			// 40 to day 95.
-			int firstX          = (int)arrayMeasurements[0].Fechahoramedicion.Value.DayOfYear;
-			int lastX           = (int)arrayMeasurements[arrayMeasurements.Length-1].Fechahoramedicion.Value.DayOfYear;
+			int firstX          = (arrayMeasurements[0].Fechahoramedicion.Value.Date - yearStart).Days + 1;
+			int lastX           = (arrayMeasurements[arrayMeasurements.Length-1].Fechahoramedicion.Value.Date - yearStart).Days + 1;
 			s3.Points.Add(new DataPoint((double)firstX, cartaControlParametroWCF.Medida));
 			s3.Points.Add(new DataPoint((double)lastX, cartaControlParametroWCF.Medida));
 			p.Series.Add(s3);

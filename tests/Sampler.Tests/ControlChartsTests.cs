@@ -85,6 +85,17 @@ namespace Sampler.Tests
         }
 
         [Fact]
+        public void AFilterTypedBeforeTheChartsArriveLeavesThePageWorking()
+        {
+            using var app = OpenParameters("11", out _);
+            var parameters = app.WaitForPage<ParametersControlChartsPage>();
+            app.Shown<ParametroWCFItemViewModel>(parameters);
+            app.Main.ParametersControlCharts.Parameters.Single(p => p.NombreParametro == "pH").SelectParameterCommand.Execute(null);
+            app.Main.ControlCharts.Filter = "blanco";
+            Assert.Equal(2, app.Shown<CartaControlParametroWCFItemViewModel>(app.WaitForPage<ControlChartsPage>()).Count);
+        }
+
+        [Fact]
         public void AChartWithErrorAndError2ShowsTheMeanAndTwoPairs()
         {
             using var app = OpenParameters("11", out _);

@@ -167,6 +167,7 @@ namespace Sampler.ViewModels
 
 		void Search()
 		{
+			if (this.arrayControlCharts == null) return;
 			this.IsRefreshing = true;
 			// A null or empty filter shows every chart.
 			if (string.IsNullOrEmpty(this.Filter))

@@ -1,396 +1,473 @@
-namespace Sampler.SamplerBitacoraWCFService {
+#pragma warning disable 1591
+
+namespace Sampler.SamplerBitacoraWCFService
+{
     
-    
-    public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService>, Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService {
+    public partial class SamplerBitacoraWCFServiceClient : System.ServiceModel.ClientBase<ISamplerBitacoraWCFService>, ISamplerBitacoraWCFService {
         
         /// <summary>
-        /// Starts the filtered analyst control-chart request without blocking; the outcome arrives
-        /// through the matching completed event, with userState passed back unchanged so a caller
-        /// can tell overlapping requests apart.
+        /// No binding or address is given in code. The base class takes the default endpoint
+        /// configured for ISamplerBitacoraWCFService.
         /// </summary>
-        public void CartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoAsync(string sFiltro, string sErrorMsg, object userState) {
-            if ((this.onBeginCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoDelegate == null)) {
-                this.onBeginCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoDelegate = new BeginOperationDelegate(this.OnBeginCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltrado);
-            }
-            if ((this.onEndCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoDelegate == null)) {
-                this.onEndCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoDelegate = new EndOperationDelegate(this.OnEndCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltrado);
-            }
-            if ((this.onCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoCompletedDelegate == null)) {
-                this.onCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoCompleted);
-            }
-            // The Begin, End and completed delegates are created once per client and then reused,
-            // so repeated calls of this operation do not allocate new delegates.
-            base.InvokeAsync(this.onBeginCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoDelegate, new object[] {
-                        sFiltro,
-                        sErrorMsg}, this.onEndCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoDelegate, this.onCartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoCompletedDelegate, userState);
+        public SamplerBitacoraWCFServiceClient() {
         }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.BeginCartasControlEquipos_ObtenerTodasCartasControlEquipos(ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginCartasControlEquipos_ObtenerTodasCartasControlEquipos(ref sErrorMsg, callback, asyncState);
+
+        /// <summary>
+        /// The name selects one configured endpoint entry for this contract. Binding and address
+        /// both come from that entry.
+        /// </summary>
+        public SamplerBitacoraWCFServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
         }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sampler.SamplerBitacoraWCFService.CartaControlEquipoWCF[] Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.EndCartasControlEquipos_ObtenerTodasCartasControlEquipos(ref string sErrorMsg, System.IAsyncResult result) {
-            return base.Channel.EndCartasControlEquipos_ObtenerTodasCartasControlEquipos(ref sErrorMsg, result);
-        }
-        
-        private System.IAsyncResult OnBeginCartasControlEquipos_ObtenerTodasCartasControlEquipos(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            // The cast order must match the object[] built in the public Async method; here the
-            // error message is the only input, so it sits at index 0.
-            string sErrorMsg = ((string)(inValues[0]));
-            return ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).BeginCartasControlEquipos_ObtenerTodasCartasControlEquipos(ref sErrorMsg, callback, asyncState);
-        }
-        
-        private object[] OnEndCartasControlEquipos_ObtenerTodasCartasControlEquipos(System.IAsyncResult result) {
-            // Starts from the default for string so the ref argument has a value before the End
-            // call fills it with the message the service sent back.
-            string sErrorMsg = this.GetDefaultValueForInitialization<string>();
-            Sampler.SamplerBitacoraWCFService.CartaControlEquipoWCF[] retVal = ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).EndCartasControlEquipos_ObtenerTodasCartasControlEquipos(ref sErrorMsg, result);
-            // Results are packed with the returned error message at index 0 and the array at index
-            // 1; the completed-event args read e.Results by position, so swapping this order would
-            // hand the message where the array is expected.
-            return new object[] {
-                    sErrorMsg,
-                    retVal};
+
+        /// <summary>
+        /// Binding and behaviours come from the named entry, and the string replaces the configured
+        /// address. Use this form to point the same configuration at another server.
+        /// </summary>
+        public SamplerBitacoraWCFServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
         }
         
         /// <summary>
-        /// Runs through the SendOrPostCallback that InvokeAsync was given, so handlers see the
-        /// context the call was started from; with no subscriber the result is dropped silently.
+        /// Same as the string overload, but takes an EndpointAddress. That lets identity or headers
+        /// be attached to the address, which a bare string cannot carry.
         /// </summary>
-        private void OnCartasControlEquipos_ObtenerTodasCartasControlEquiposCompleted(object state) {
-            if ((this.CartasControlEquipos_ObtenerTodasCartasControlEquiposCompleted != null)) {
-                // The state is always the InvokeAsyncCompletedEventArgs from InvokeAsync; Results
-                // is the object[] built by the End wrapper, or may be null when e.Error is set.
-                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CartasControlEquipos_ObtenerTodasCartasControlEquiposCompleted(this, new CartasControlEquipos_ObtenerTodasCartasControlEquiposCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
+        public SamplerBitacoraWCFServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
         }
         
         /// <summary>
-        /// Overload without userState; passes null, so completions from overlapping calls cannot be
-        /// told apart by state.
+        /// Nothing is read from configuration here. The CookieContainer property works only if this
+        /// binding provides the cookie element named in the setter's message; otherwise reads
+        /// return null and writes throw.
         /// </summary>
-        public void CartasControlEquipos_ObtenerTodasCartasControlEquiposAsync(string sErrorMsg) {
-            this.CartasControlEquipos_ObtenerTodasCartasControlEquiposAsync(sErrorMsg, null);
+        public SamplerBitacoraWCFServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
         }
         
         /// <summary>
-        /// Fetches all equipment control charts; the caller supplies an initial error-message
-        /// string which is sent to the service and replaced by the returned one in the completed
-        /// event.
+        /// Exposes the cookie container of the underlying HTTP channel. Callers use it to keep or
+        /// share session cookies between calls. Getter and setter handle a missing cookie manager
+        /// differently: the getter returns null, the setter throws InvalidOperationException.
         /// </summary>
-        public void CartasControlEquipos_ObtenerTodasCartasControlEquiposAsync(string sErrorMsg, object userState) {
-            if ((this.onBeginCartasControlEquipos_ObtenerTodasCartasControlEquiposDelegate == null)) {
-                this.onBeginCartasControlEquipos_ObtenerTodasCartasControlEquiposDelegate = new BeginOperationDelegate(this.OnBeginCartasControlEquipos_ObtenerTodasCartasControlEquipos);
+        public System.Net.CookieContainer CookieContainer {
+            get {
+                // Reading InnerChannel creates the client channel if it does not exist yet.
+                // Endpoint or binding changes should therefore be made before the first read of
+                // this property.
+                System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
+                // The manager is looked up on every get and every set rather than kept in a field.
+                // Whether it exists depends only on the binding the client was built with, so the
+                // result does not change between calls on the same client.
+                if ((httpCookieContainerManager != null)) {
+                    return httpCookieContainerManager.CookieContainer;
+                }
+                else {
+                    // Null here does not mean an empty container. It means this channel has no
+                    // cookie manager, so no cookie can be read, added or shared through this
+                    // property for the life of this client.
+                    return null;
+                }
             }
-            if ((this.onEndCartasControlEquipos_ObtenerTodasCartasControlEquiposDelegate == null)) {
-                this.onEndCartasControlEquipos_ObtenerTodasCartasControlEquiposDelegate = new EndOperationDelegate(this.OnEndCartasControlEquipos_ObtenerTodasCartasControlEquipos);
-            }
-            if ((this.onCartasControlEquipos_ObtenerTodasCartasControlEquiposCompletedDelegate == null)) {
-                this.onCartasControlEquipos_ObtenerTodasCartasControlEquiposCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCartasControlEquipos_ObtenerTodasCartasControlEquiposCompleted);
-            }
-            // The single-element array here is what the Begin wrapper reads at inValues[0].
-            base.InvokeAsync(this.onBeginCartasControlEquipos_ObtenerTodasCartasControlEquiposDelegate, new object[] {
-                        sErrorMsg}, this.onEndCartasControlEquipos_ObtenerTodasCartasControlEquiposDelegate, this.onCartasControlEquipos_ObtenerTodasCartasControlEquiposCompletedDelegate, userState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.BeginCartasControlEquipos_ObtenerCartasControlEquipos(System.DateTime F1, System.DateTime F2, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginCartasControlEquipos_ObtenerCartasControlEquipos(F1, F2, ref sErrorMsg, callback, asyncState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sampler.SamplerBitacoraWCFService.CartaControlEquipoWCF[] Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.EndCartasControlEquipos_ObtenerCartasControlEquipos(ref string sErrorMsg, System.IAsyncResult result) {
-            return base.Channel.EndCartasControlEquipos_ObtenerCartasControlEquipos(ref sErrorMsg, result);
-        }
-        
-        /// <summary>
-        /// Indexes follow the array built in the Async method: F1 at 0, F2 at 1, error message at
-        /// 2. Adding a parameter means shifting both sides together.
-        /// </summary>
-        private System.IAsyncResult OnBeginCartasControlEquipos_ObtenerCartasControlEquipos(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            System.DateTime F1 = ((System.DateTime)(inValues[0]));
-            System.DateTime F2 = ((System.DateTime)(inValues[1]));
-            string sErrorMsg = ((string)(inValues[2]));
-            return ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).BeginCartasControlEquipos_ObtenerCartasControlEquipos(F1, F2, ref sErrorMsg, callback, asyncState);
-        }
-        
-        private object[] OnEndCartasControlEquipos_ObtenerCartasControlEquipos(System.IAsyncResult result) {
-            // Same pattern as the other End wrappers: the message is written back through ref,
-            // then packed at index 0 with the charts at index 1.
-            string sErrorMsg = this.GetDefaultValueForInitialization<string>();
-            Sampler.SamplerBitacoraWCFService.CartaControlEquipoWCF[] retVal = ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).EndCartasControlEquipos_ObtenerCartasControlEquipos(ref sErrorMsg, result);
-            return new object[] {
-                    sErrorMsg,
-                    retVal};
-        }
-        
-        private void OnCartasControlEquipos_ObtenerCartasControlEquiposCompleted(object state) {
-            if ((this.CartasControlEquipos_ObtenerCartasControlEquiposCompleted != null)) {
-                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CartasControlEquipos_ObtenerCartasControlEquiposCompleted(this, new CartasControlEquipos_ObtenerCartasControlEquiposCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            set {
+                System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
+                if ((httpCookieContainerManager != null)) {
+                    // The container is handed over by reference. Two clients given the same
+                    // instance therefore read and write one shared set of cookies, and cookies
+                    // received through one client are visible through the other.
+                    httpCookieContainerManager.CookieContainer = value;
+                }
+                else {
+                    // This runs on every assignment when the channel has no cookie manager,
+                    // including an assignment of null. The getter returns null in the same
+                    // situation, so a value read as null cannot safely be written back. Callers
+                    // copying a container between clients should read the target first and assign
+                    // only when it is not null.
+                    throw new System.InvalidOperationException("Unable to set the CookieContainer. Please make sure the binding contains an HttpCookieCo" +
+                            "ntainerBindingElement.");
+                }
             }
         }
         
         /// <summary>
-        /// F1 and F2 are passed as given; no ordering between them is checked on the client, so an
-        /// inverted range goes to the service unchanged.
+        /// There is one completion event per service operation, named after the operation with a
+        /// Completed suffix. Each event is a multicast delegate. Subscribing again every time a
+        /// page appears adds another handler, and all of them run on each completion. Unsubscribe
+        /// when done, because the client keeps every subscriber reachable for as long as the client
+        /// itself lives. Check Error and Cancelled before reading any result.
         /// </summary>
-        public void CartasControlEquipos_ObtenerCartasControlEquiposAsync(System.DateTime F1, System.DateTime F2, string sErrorMsg) {
-            this.CartasControlEquipos_ObtenerCartasControlEquiposAsync(F1, F2, sErrorMsg, null);
-        }
+        public event System.EventHandler<Muestras_ObtenerMuestrasXLaboratorioXEstadoDeFechaUnicaCompletedEventArgs> Muestras_ObtenerMuestrasXLaboratorioXEstadoDeFechaUnicaCompleted;
+        
+        public event System.EventHandler<Muestras_ObtenerMuestrasFiltradoCompletedEventArgs> Muestras_ObtenerMuestrasFiltradoCompleted;
+        
+        public event System.EventHandler<Muestras_ObtenerContenedoresXMuestraCompletedEventArgs> Muestras_ObtenerContenedoresXMuestraCompleted;
+        
+        public event System.EventHandler<Muestras_ObtenerComentariosCompletedEventArgs> Muestras_ObtenerComentariosCompleted;
+        
+        public event System.EventHandler<Muestras_GrabarRadicacionMuestraCompletedEventArgs> Muestras_GrabarRadicacionMuestraCompleted;
+        
+        public event System.EventHandler<Muestras_GrabarMuestraConParamContenYNormasExistenteCompletedEventArgs> Muestras_GrabarMuestraConParamContenYNormasExistenteCompleted;
+        
+        public event System.EventHandler<Muestras_GrabarComentarioNuevoCompletedEventArgs> Muestras_GrabarComentarioNuevoCompleted;
+        
+        public event System.EventHandler<Muestras_ObtenerParametrosDeLaMuestraCompletedEventArgs> Muestras_ObtenerParametrosDeLaMuestraCompleted;
+        
+        public event System.EventHandler<MedicionesMuestras_ObtenerMedicionMuestraRelacionadaEnOtrosLotesDadoIdMuestraControlCompletedEventArgs> MedicionesMuestras_ObtenerMedicionMuestraRelacionadaEnOtrosLotesDadoIdMuestraControlCompleted;
+        
+        public event System.EventHandler<Menu_ObtenerResultadosPosiblesCompletedEventArgs> Menu_ObtenerResultadosPosiblesCompleted;
+        
+        public event System.EventHandler<Normas_ObtenerNormasDeUnaMatrizCompletedEventArgs> Normas_ObtenerNormasDeUnaMatrizCompleted;
+        
+        public event System.EventHandler<Notificaciones_GrabarNotificacionConPersonalCompletedEventArgs> Notificaciones_GrabarNotificacionConPersonalCompleted;
+        
+        public event System.EventHandler<Notificaciones_GrabarNotificacionCompletedEventArgs> Notificaciones_GrabarNotificacionCompleted;
+        
+        public event System.EventHandler<Basicas_ObtenerAsignacionDeNotificacionesParaElAnalistaLIMSCompletedEventArgs> Basicas_ObtenerAsignacionDeNotificacionesParaElAnalistaLIMSCompleted;
+        
+        public event System.EventHandler<Mediciones_ObtenerResumenMedicionesPendientesCompletedEventArgs> Mediciones_ObtenerResumenMedicionesPendientesCompleted;
+        
+        public event System.EventHandler<ObtenerSiglaMatrizDadoIdSubMatrizCompletedEventArgs> ObtenerSiglaMatrizDadoIdSubMatrizCompleted;
+        
+        public event System.EventHandler<ObtenerSiglaSubMatrizDadoIdSubMatrizCompletedEventArgs> ObtenerSiglaSubMatrizDadoIdSubMatrizCompleted;
+        
+        public event System.EventHandler<ObtenerSiglaMatrizDadoIdMatrizCompletedEventArgs> ObtenerSiglaMatrizDadoIdMatrizCompleted;
+        
+        public event System.EventHandler<ObtenerEstadoMuestraPorEnsayosAsignadosCompletedEventArgs> ObtenerEstadoMuestraPorEnsayosAsignadosCompleted;
+        
+        public event System.EventHandler<Parametros_ObtenerTiposContenedorDeVariosParametrosCompletedEventArgs> Parametros_ObtenerTiposContenedorDeVariosParametrosCompleted;
+        
+        public event System.EventHandler<Parametros_ObtenerParametrosXMatrizCompletedEventArgs> Parametros_ObtenerParametrosXMatrizCompleted;
+        
+        public event System.EventHandler<Parametros_ObtenerGruposXMatrizCompletedEventArgs> Parametros_ObtenerGruposXMatrizCompleted;
+        
+        public event System.EventHandler<BusquedaParametrosAutorizadosConMuestrasCompletedEventArgs> BusquedaParametrosAutorizadosConMuestrasCompleted;
+        
+        public event System.EventHandler<BusquedaTodosParametrosAutorizadosConMuestrasCompletedEventArgs> BusquedaTodosParametrosAutorizadosConMuestrasCompleted;
+        
+        public event System.EventHandler<Basicas_ObtenerParametrosDelEquipoCompletedEventArgs> Basicas_ObtenerParametrosDelEquipoCompleted;
+        
+        public event System.EventHandler<PatronesPreparados_ObtenerPatronesPreparadosSinVencerUnLabCompletedEventArgs> PatronesPreparados_ObtenerPatronesPreparadosSinVencerUnLabCompleted;
+        
+        public event System.EventHandler<PatronesComprados_ObtenerPatronesCompradosSinVencerUnLabCompletedEventArgs> PatronesComprados_ObtenerPatronesCompradosSinVencerUnLabCompleted;
+        
+        public event System.EventHandler<PatronesPreparados_ObtenerPatronesPreparadosSegunTipoCompletedEventArgs> PatronesPreparados_ObtenerPatronesPreparadosSegunTipoCompleted;
+        
+        public event System.EventHandler<PatronesComprados_ObtenerPatronesCompradosSegunTipoCompletedEventArgs> PatronesComprados_ObtenerPatronesCompradosSegunTipoCompleted;
+        
+        public event System.EventHandler<PersonalMuestreo_ObtenerIdPersonalDadoIdUsuarioCompletedEventArgs> PersonalMuestreo_ObtenerIdPersonalDadoIdUsuarioCompleted;
+        
+        public event System.EventHandler<PersonalMuestreo_ObtenerIdUsuarioDadoIdPersonalCompletedEventArgs> PersonalMuestreo_ObtenerIdUsuarioDadoIdPersonalCompleted;
         
         /// <summary>
-        /// Requests equipment control charts for the date range F1 to F2; the results come through
-        /// CartasControlEquipos_ObtenerCartasControlEquiposCompleted.
+        /// This event carries a plain AsyncCompletedEventArgs, so the operation returns no result.
+        /// Handlers can only inspect Error, Cancelled and UserState. A failure shows up only in
+        /// Error, so ignoring Error hides it.
         /// </summary>
-        public void CartasControlEquipos_ObtenerCartasControlEquiposAsync(System.DateTime F1, System.DateTime F2, string sErrorMsg, object userState) {
-            if ((this.onBeginCartasControlEquipos_ObtenerCartasControlEquiposDelegate == null)) {
-                this.onBeginCartasControlEquipos_ObtenerCartasControlEquiposDelegate = new BeginOperationDelegate(this.OnBeginCartasControlEquipos_ObtenerCartasControlEquipos);
-            }
-            if ((this.onEndCartasControlEquipos_ObtenerCartasControlEquiposDelegate == null)) {
-                this.onEndCartasControlEquipos_ObtenerCartasControlEquiposDelegate = new EndOperationDelegate(this.OnEndCartasControlEquipos_ObtenerCartasControlEquipos);
-            }
-            if ((this.onCartasControlEquipos_ObtenerCartasControlEquiposCompletedDelegate == null)) {
-                this.onCartasControlEquipos_ObtenerCartasControlEquiposCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCartasControlEquipos_ObtenerCartasControlEquiposCompleted);
-            }
-            // Element order F1, F2, sErrorMsg must match the casts in
-            // OnBeginCartasControlEquipos_ObtenerCartasControlEquipos.
-            base.InvokeAsync(this.onBeginCartasControlEquipos_ObtenerCartasControlEquiposDelegate, new object[] {
-                        F1,
-                        F2,
-                        sErrorMsg}, this.onEndCartasControlEquipos_ObtenerCartasControlEquiposDelegate, this.onCartasControlEquipos_ObtenerCartasControlEquiposCompletedDelegate, userState);
-        }
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> RadicarMuestrasCompleted;
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.BeginCartasControlEquipos_ObtenerCartasControlEquiposFiltrado(string sFiltro, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginCartasControlEquipos_ObtenerCartasControlEquiposFiltrado(sFiltro, ref sErrorMsg, callback, asyncState);
-        }
+        public event System.EventHandler<SolucionesPreparadas_ObtenerSolucionesPreparadasSinVencerUnLabCompletedEventArgs> SolucionesPreparadas_ObtenerSolucionesPreparadasSinVencerUnLabCompleted;
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sampler.SamplerBitacoraWCFService.CartaControlEquipoWCF[] Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.EndCartasControlEquipos_ObtenerCartasControlEquiposFiltrado(ref string sErrorMsg, System.IAsyncResult result) {
-            return base.Channel.EndCartasControlEquipos_ObtenerCartasControlEquiposFiltrado(ref sErrorMsg, result);
-        }
+        public event System.EventHandler<SolucionesCompradas_ObtenerSolucionesCompradasSinVencerUnLabCompletedEventArgs> SolucionesCompradas_ObtenerSolucionesCompradasSinVencerUnLabCompleted;
+        
+        public event System.EventHandler<OlvideMiClaveCompletedEventArgs> OlvideMiClaveCompleted;
+        
+        public event System.EventHandler<TraerLogoEmpresaCompletedEventArgs> TraerLogoEmpresaCompleted;
+        
+        public event System.EventHandler<EjecuteExpression3CompletedEventArgs> EjecuteExpression3Completed;
+        
+        public event System.EventHandler<Utilidades_ObtenerValorContadorDadoSiglaMatrizCompletedEventArgs> Utilidades_ObtenerValorContadorDadoSiglaMatrizCompleted;
+        
+        public event System.EventHandler<Utilidades_ObtenerValorContadorCompletedEventArgs> Utilidades_ObtenerValorContadorCompleted;
+        
+        public event System.EventHandler<Utilidades_ActualizarContadorEnUnoCompletedEventArgs> Utilidades_ActualizarContadorEnUnoCompleted;
+        
+        public event System.EventHandler<EjecuteExpression2CompletedEventArgs> EjecuteExpression2Completed;
+        
+        public event System.EventHandler<ValoresAtributosAdicionales_GrabarValoresAtributosAdicionalesExistenteCompletedEventArgs> ValoresAtributosAdicionales_GrabarValoresAtributosAdicionalesExistenteCompleted;
+        
+        public event System.EventHandler<ValoresAtributosAdicionales_ObtenerValoresAtributosAdicionalesEdicionCompletedEventArgs> ValoresAtributosAdicionales_ObtenerValoresAtributosAdicionalesEdicionCompleted;
+        
+        public event System.EventHandler<ValoresAtributosAdicionales_ObtenerValoresAtributosAdicionalesCompletedEventArgs> ValoresAtributosAdicionales_ObtenerValoresAtributosAdicionalesCompleted;
+        
+        public event System.EventHandler<Equipos_ObtenerEquiposTodosCompletedEventArgs> Equipos_ObtenerEquiposTodosCompleted;
+        
+        public event System.EventHandler<Equipos_ObtenerEquiposFiltradoCompletedEventArgs> Equipos_ObtenerEquiposFiltradoCompleted;
+        
+        public event System.EventHandler<Verificacion_ObtenerVerificacionEquiposPorFechaCompletedEventArgs> Verificacion_ObtenerVerificacionEquiposPorFechaCompleted;
+        
+        public event System.EventHandler<Verificacion_GrabarVerificacionNuevoCompletedEventArgs> Verificacion_GrabarVerificacionNuevoCompleted;
         
         /// <summary>
-        /// sFiltro at index 0 and the error message at index 1; it is sent as-is, so a null or
-        /// empty filter reaches the service without any check here.
+        /// The Mini variant completes through this event only, not through
+        /// Verificacion_GrabarVerificacionNuevoCompleted.
         /// </summary>
-        private System.IAsyncResult OnBeginCartasControlEquipos_ObtenerCartasControlEquiposFiltrado(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            string sFiltro = ((string)(inValues[0]));
-            string sErrorMsg = ((string)(inValues[1]));
-            return ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).BeginCartasControlEquipos_ObtenerCartasControlEquiposFiltrado(sFiltro, ref sErrorMsg, callback, asyncState);
-        }
+        public event System.EventHandler<Verificacion_GrabarVerificacionNuevoMiniCompletedEventArgs> Verificacion_GrabarVerificacionNuevoMiniCompleted;
         
-        private object[] OnEndCartasControlEquipos_ObtenerCartasControlEquiposFiltrado(System.IAsyncResult result) {
-            string sErrorMsg = this.GetDefaultValueForInitialization<string>();
-            Sampler.SamplerBitacoraWCFService.CartaControlEquipoWCF[] retVal = ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).EndCartasControlEquipos_ObtenerCartasControlEquiposFiltrado(ref sErrorMsg, result);
-            return new object[] {
-                    sErrorMsg,
-                    retVal};
-        }
+        public event System.EventHandler<Usuarios_ObtenerRolesDelUsuarioCompletedEventArgs> Usuarios_ObtenerRolesDelUsuarioCompleted;
         
-        private void OnCartasControlEquipos_ObtenerCartasControlEquiposFiltradoCompleted(object state) {
-            if ((this.CartasControlEquipos_ObtenerCartasControlEquiposFiltradoCompleted != null)) {
-                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CartasControlEquipos_ObtenerCartasControlEquiposFiltradoCompleted(this, new CartasControlEquipos_ObtenerCartasControlEquiposFiltradoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
+        public event System.EventHandler<Usuarios_ObtenerUsuarioCompletedEventArgs> Usuarios_ObtenerUsuarioCompleted;
         
-        public void CartasControlEquipos_ObtenerCartasControlEquiposFiltradoAsync(string sFiltro, string sErrorMsg) {
-            this.CartasControlEquipos_ObtenerCartasControlEquiposFiltradoAsync(sFiltro, sErrorMsg, null);
-        }
+        public event System.EventHandler<Combos_ObtenerUnidadesDelParametroCompletedEventArgs> Combos_ObtenerUnidadesDelParametroCompleted;
+        
+        public event System.EventHandler<Utilidades_ObtengaCadenaMenosXCaracteresAlFinalCompletedEventArgs> Utilidades_ObtengaCadenaMenosXCaracteresAlFinalCompleted;
+        
+        public event System.EventHandler<Basicas_ObtenerDatosGraficaCompletedEventArgs> Basicas_ObtenerDatosGraficaCompleted;
+        
+        public event System.EventHandler<Basicas_ObtenerGraficasUnLabFiltradoCompletedEventArgs> Basicas_ObtenerGraficasUnLabFiltradoCompleted;
+        
+        public event System.EventHandler<Basicas_ObtenerGraficaCompletedEventArgs> Basicas_ObtenerGraficaCompleted;
+        
+        public event System.EventHandler<Basicas_ObtenerCurvaCalibracionCompletedEventArgs> Basicas_ObtenerCurvaCalibracionCompleted;
+        
+        public event System.EventHandler<Basicas_TraerRolCompletedEventArgs> Basicas_TraerRolCompleted;
+        
+        public event System.EventHandler<Asignaciones_ObtenerAsignacionDeLosUltimos30DiasParaElAnalistaCompletedEventArgs> Asignaciones_ObtenerAsignacionDeLosUltimos30DiasParaElAnalistaCompleted;
+        
+        public event System.EventHandler<Basicas_ObtenerGraficasDadoIdUsuarioCompletedEventArgs> Basicas_ObtenerGraficasDadoIdUsuarioCompleted;
+        
+        public event System.EventHandler<Combos_ObtenerMuestrasDeControlCompletedEventArgs> Combos_ObtenerMuestrasDeControlCompleted;
+        
+        public event System.EventHandler<Combos_ObtenerMetodoPreservacionCompletedEventArgs> Combos_ObtenerMetodoPreservacionCompleted;
+        
+        public event System.EventHandler<Combos_ObtenerLaboratoriosCompletedEventArgs> Combos_ObtenerLaboratoriosCompleted;
         
         /// <summary>
-        /// Filtered variant of the equipment chart request; the filter text is interpreted only by
-        /// the service.
+        /// This is a separate event from Combos_ObtenerLaboratoriosCompleted. A handler attached to
+        /// one never runs for the other operation.
         /// </summary>
-        public void CartasControlEquipos_ObtenerCartasControlEquiposFiltradoAsync(string sFiltro, string sErrorMsg, object userState) {
-            if ((this.onBeginCartasControlEquipos_ObtenerCartasControlEquiposFiltradoDelegate == null)) {
-                this.onBeginCartasControlEquipos_ObtenerCartasControlEquiposFiltradoDelegate = new BeginOperationDelegate(this.OnBeginCartasControlEquipos_ObtenerCartasControlEquiposFiltrado);
-            }
-            if ((this.onEndCartasControlEquipos_ObtenerCartasControlEquiposFiltradoDelegate == null)) {
-                this.onEndCartasControlEquipos_ObtenerCartasControlEquiposFiltradoDelegate = new EndOperationDelegate(this.OnEndCartasControlEquipos_ObtenerCartasControlEquiposFiltrado);
-            }
-            if ((this.onCartasControlEquipos_ObtenerCartasControlEquiposFiltradoCompletedDelegate == null)) {
-                this.onCartasControlEquipos_ObtenerCartasControlEquiposFiltradoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCartasControlEquipos_ObtenerCartasControlEquiposFiltradoCompleted);
-            }
-            base.InvokeAsync(this.onBeginCartasControlEquipos_ObtenerCartasControlEquiposFiltradoDelegate, new object[] {
-                        sFiltro,
-                        sErrorMsg}, this.onEndCartasControlEquipos_ObtenerCartasControlEquiposFiltradoDelegate, this.onCartasControlEquipos_ObtenerCartasControlEquiposFiltradoCompletedDelegate, userState);
-        }
+        public event System.EventHandler<Combos_ObtenerLaboratorios2CompletedEventArgs> Combos_ObtenerLaboratorios2Completed;
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.BeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechas(long IdParametro, long IdClaseMuestra, System.DateTime F1, System.DateTime F2, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechas(IdParametro, IdClaseMuestra, F1, F2, ref sErrorMsg, callback, asyncState);
-        }
+        public event System.EventHandler<Combos_ObtenerNeverasCompletedEventArgs> Combos_ObtenerNeverasCompleted;
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sampler.SamplerBitacoraWCFService.MedicionesMuestraPlusWCF[] Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.EndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechas(ref string sErrorMsg, System.IAsyncResult result) {
-            return base.Channel.EndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechas(ref sErrorMsg, result);
-        }
+        public event System.EventHandler<Combos_ObtenerParametrosAutorizadosDadoIdPersonal2CompletedEventArgs> Combos_ObtenerParametrosAutorizadosDadoIdPersonal2Completed;
+        
+        public event System.EventHandler<Combos_ObtenerPersonalmuestreoConRolMuestreadorCompletedEventArgs> Combos_ObtenerPersonalmuestreoConRolMuestreadorCompleted;
+        
+        public event System.EventHandler<Combos_ObtenerPersonalmuestreoCompletedEventArgs> Combos_ObtenerPersonalmuestreoCompleted;
+        
+        public event System.EventHandler<Combos_ObtenerParametrosCompletedEventArgs> Combos_ObtenerParametrosCompleted;
+        
+        public event System.EventHandler<Combos_ObtenerTipoMuestraCompletedEventArgs> Combos_ObtenerTipoMuestraCompleted;
+        
+        public event System.EventHandler<Combos_ObtenerUnidadesCompletedEventArgs> Combos_ObtenerUnidadesCompleted;
+        
+        public event System.EventHandler<CartasControl_ObtenerDesvEstandarDadoIdParametroCompletedEventArgs> CartasControl_ObtenerDesvEstandarDadoIdParametroCompleted;
+        
+        public event System.EventHandler<CartasControl_ObtenerIdCartaActualDadoIdParametroSinErrorMsgCompletedEventArgs> CartasControl_ObtenerIdCartaActualDadoIdParametroSinErrorMsgCompleted;
+        
+        public event System.EventHandler<CartasControl_ObtenerDesvEstandarDadoIdCartaControlSinErrorMsgCompletedEventArgs> CartasControl_ObtenerDesvEstandarDadoIdCartaControlSinErrorMsgCompleted;
+        
+        public event System.EventHandler<CartasControlParametros_ObtenerCartasControlParametrosSegunIdParametroCompletedEventArgs> CartasControlParametros_ObtenerCartasControlParametrosSegunIdParametroCompleted;
+        
+        public event System.EventHandler<CartasControlParametros_ObtenerCartasControlParametrosCompletedEventArgs> CartasControlParametros_ObtenerCartasControlParametrosCompleted;
+        
+        public event System.EventHandler<CartasControlParametros_ObtenerCartasControlParametrosFiltradoCompletedEventArgs> CartasControlParametros_ObtenerCartasControlParametrosFiltradoCompleted;
+        
+        public event System.EventHandler<CartasControlParametrosDin_ObtenerTodasCartasControlParametrosDinCompletedEventArgs> CartasControlParametrosDin_ObtenerTodasCartasControlParametrosDinCompleted;
+        
+        public event System.EventHandler<CartasControlParametrosDin_ObtenerCartasControlParametrosDinCompletedEventArgs> CartasControlParametrosDin_ObtenerCartasControlParametrosDinCompleted;
+        
+        public event System.EventHandler<CartasControlParametrosDin_ObtenerCartasControlParametrosDinFiltradoCompletedEventArgs> CartasControlParametrosDin_ObtenerCartasControlParametrosDinFiltradoCompleted;
+        
+        public event System.EventHandler<CartasControlAnalistas_ObtenerTodasCartasControlAnalistasCompletedEventArgs> CartasControlAnalistas_ObtenerTodasCartasControlAnalistasCompleted;
+        
+        public event System.EventHandler<CartasControlAnalistas_ObtenerCartasControlAnalistasCompletedEventArgs> CartasControlAnalistas_ObtenerCartasControlAnalistasCompleted;
+        
+        public event System.EventHandler<CartasControlAnalistas_ObtenerCartasControlAnalistasFiltradoCompletedEventArgs> CartasControlAnalistas_ObtenerCartasControlAnalistasFiltradoCompleted;
+        
+        public event System.EventHandler<CartasControlAnalistasDin_ObtenerTodasCartasControlAnalistasCompletedEventArgs> CartasControlAnalistasDin_ObtenerTodasCartasControlAnalistasCompleted;
+        
+        public event System.EventHandler<CartasControlAnalistasDin_ObtenerCartasControlAnalistasCompletedEventArgs> CartasControlAnalistasDin_ObtenerCartasControlAnalistasCompleted;
+        
+        public event System.EventHandler<CartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoCompletedEventArgs> CartasControlAnalistasDin_ObtenerCartasControlAnalistasFiltradoCompleted;
+        
+        public event System.EventHandler<CartasControlEquipos_ObtenerTodasCartasControlEquiposCompletedEventArgs> CartasControlEquipos_ObtenerTodasCartasControlEquiposCompleted;
+        
+        public event System.EventHandler<CartasControlEquipos_ObtenerCartasControlEquiposCompletedEventArgs> CartasControlEquipos_ObtenerCartasControlEquiposCompleted;
+        
+        public event System.EventHandler<CartasControlEquipos_ObtenerCartasControlEquiposFiltradoCompletedEventArgs> CartasControlEquipos_ObtenerCartasControlEquiposFiltradoCompleted;
+        
+        public event System.EventHandler<Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasCompletedEventArgs> Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasCompleted;
+        
+        public event System.EventHandler<Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarCompletedEventArgs> Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarCompleted;
+        
+        public event System.EventHandler<Verificaciones_ObtenerVerificacionesDadoIdEquipoIdParamYFechasCompletedEventArgs> Verificaciones_ObtenerVerificacionesDadoIdEquipoIdParamYFechasCompleted;
+        
+        public event System.EventHandler<Muestras_GrabarDocumentoCompletedEventArgs> Muestras_GrabarDocumentoCompleted;
+        
+        public event System.EventHandler<DocumentosMuestra_EliminarDocumentoCompletedEventArgs> DocumentosMuestra_EliminarDocumentoCompleted;
+        
+        public event System.EventHandler<DocumentosMuestra_ObtenerDocumentosMuestraCompletedEventArgs> DocumentosMuestra_ObtenerDocumentosMuestraCompleted;
+        
+        public event System.EventHandler<Ensayos_GrabarEnsayoCompletedEventArgs> Ensayos_GrabarEnsayoCompleted;
+        
+        public event System.EventHandler<Ensayos_ObtenerEnsayosFiltradoCompletedEventArgs> Ensayos_ObtenerEnsayosFiltradoCompleted;
+        
+        public event System.EventHandler<Ensayos_ObtenerEnsayosCompletedEventArgs> Ensayos_ObtenerEnsayosCompleted;
+        
+        public event System.EventHandler<Ensayos_GrabarEnsayoNuevoCompletedEventArgs> Ensayos_GrabarEnsayoNuevoCompleted;
+        
+        public event System.EventHandler<Ensayos_ObtenerEnsayosSegunIdsConEstadoMedicionCompletedEventArgs> Ensayos_ObtenerEnsayosSegunIdsConEstadoMedicionCompleted;
+        
+        public event System.EventHandler<Ensayos_ObtengaFormulaAdecuadaDadoIdParametroYFechaCompletedEventArgs> Ensayos_ObtengaFormulaAdecuadaDadoIdParametroYFechaCompleted;
+        
+        public event System.EventHandler<Ensayos_ObtenerEnsayosDelLoteCompletedEventArgs> Ensayos_ObtenerEnsayosDelLoteCompleted;
+        
+        public event System.EventHandler<Ensayos_ObtenerEnsayosDeLaMuestraCompletedEventArgs> Ensayos_ObtenerEnsayosDeLaMuestraCompleted;
+        
+        public event System.EventHandler<Ensayos_ObtenerEnsayoCompletedEventArgs> Ensayos_ObtenerEnsayoCompleted;
+        
+        public event System.EventHandler<Ensayos_GrabarAsignacionDeEnsayosPorMuestraRadicadaNuevoCompletedEventArgs> Ensayos_GrabarAsignacionDeEnsayosPorMuestraRadicadaNuevoCompleted;
+        
+        public event System.EventHandler<Ensayos_ObtenerParametroAutorizadoPorPrioridadEstadoAutorizacionCompletedEventArgs> Ensayos_ObtenerParametroAutorizadoPorPrioridadEstadoAutorizacionCompleted;
+        
+        public event System.EventHandler<Equipos_ObtenerEquiposActivosDeUnParametroSinFotoCompletedEventArgs> Equipos_ObtenerEquiposActivosDeUnParametroSinFotoCompleted;
+        
+        public event System.EventHandler<Equipos_ObtenerEquiposActivosDeUnParametroCompletedEventArgs> Equipos_ObtenerEquiposActivosDeUnParametroCompleted;
+        
+        public event System.EventHandler<Equipos_ObtenerEquiposUtilizadosEnLaMedicionCompletedEventArgs> Equipos_ObtenerEquiposUtilizadosEnLaMedicionCompleted;
+        
+        public event System.EventHandler<Equipos_ObtenerEquiposUtilizadosEnLaMedicionSinFotoCompletedEventArgs> Equipos_ObtenerEquiposUtilizadosEnLaMedicionSinFotoCompleted;
+        
+        public event System.EventHandler<Fotografias_EliminarFotografiadelaMuestraCompletedEventArgs> Fotografias_EliminarFotografiadelaMuestraCompleted;
         
         /// <summary>
-        /// Five inputs are unpacked in the order the Async method packs them: parameter id, sample
-        /// class id, F1, F2, error message. Since the longs are boxed, a cast to a different
-        /// numeric type would throw InvalidCastException.
+        /// Like RadicarMuestrasCompleted, this event carries a plain AsyncCompletedEventArgs with
+        /// no result. Handlers that ignore Error never see a failed write.
         /// </summary>
-        private System.IAsyncResult OnBeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechas(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            long IdParametro = ((long)(inValues[0]));
-            long IdClaseMuestra = ((long)(inValues[1]));
-            System.DateTime F1 = ((System.DateTime)(inValues[2]));
-            System.DateTime F2 = ((System.DateTime)(inValues[3]));
-            string sErrorMsg = ((string)(inValues[4]));
-            return ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).BeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechas(IdParametro, IdClaseMuestra, F1, F2, ref sErrorMsg, callback, asyncState);
-        }
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> GrabarEnLogCompleted;
+        
+        public event System.EventHandler<Graficas_ObtenerGraficasUnLabOrdenadoDescCompletedEventArgs> Graficas_ObtenerGraficasUnLabOrdenadoDescCompleted;
+        
+        public event System.EventHandler<Lotes_GrabarLoteNuevoExpress2CompletedEventArgs> Lotes_GrabarLoteNuevoExpress2Completed;
         
         /// <summary>
-        /// Returns the error message at index 0 and the measurements at index 1, the layout the
-        /// completed-event args expect.
+        /// Express2, Express3 and Express4 each have their own completion event. A handler on one
+        /// variant is not raised when another variant completes.
         /// </summary>
-        private object[] OnEndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechas(System.IAsyncResult result) {
-            string sErrorMsg = this.GetDefaultValueForInitialization<string>();
-            Sampler.SamplerBitacoraWCFService.MedicionesMuestraPlusWCF[] retVal = ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).EndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechas(ref sErrorMsg, result);
-            return new object[] {
-                    sErrorMsg,
-                    retVal};
-        }
+        public event System.EventHandler<Lotes_GrabarLoteNuevoExpress3CompletedEventArgs> Lotes_GrabarLoteNuevoExpress3Completed;
         
-        private void OnMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasCompleted(object state) {
-            if ((this.Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasCompleted != null)) {
-                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasCompleted(this, new Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
+        public event System.EventHandler<Lotes_ObtenerMuestrasControlPorParametroCompletedEventArgs> Lotes_ObtenerMuestrasControlPorParametroCompleted;
         
-        public void Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasAsync(long IdParametro, long IdClaseMuestra, System.DateTime F1, System.DateTime F2, string sErrorMsg) {
-            this.Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasAsync(IdParametro, IdClaseMuestra, F1, F2, sErrorMsg, null);
-        }
+        public event System.EventHandler<Lotes_ObtenerMuestrasAsignadasPorUsuarioParametroCompletedEventArgs> Lotes_ObtenerMuestrasAsignadasPorUsuarioParametroCompleted;
+        
+        public event System.EventHandler<Lotes_ObtenerLotesDeUnAnalistaCompletedEventArgs> Lotes_ObtenerLotesDeUnAnalistaCompleted;
+        
+        public event System.EventHandler<Lotes_ObtenerMuestrasXLotesCompletedEventArgs> Lotes_ObtenerMuestrasXLotesCompleted;
+        
+        public event System.EventHandler<Lotes_EliminarLoteExpressCompletedEventArgs> Lotes_EliminarLoteExpressCompleted;
+        
+        public event System.EventHandler<Lotes_EditarLoteExpressCompletedEventArgs> Lotes_EditarLoteExpressCompleted;
+        
+        public event System.EventHandler<Lotes_ObtenerIdParametroDadoIdLoteSinErrorMsgCompletedEventArgs> Lotes_ObtenerIdParametroDadoIdLoteSinErrorMsgCompleted;
+        
+        public event System.EventHandler<Lotes_ObtenerLoteXaMedicionesCompletedEventArgs> Lotes_ObtenerLoteXaMedicionesCompleted;
+        
+        public event System.EventHandler<Lotes_ObtenerLotesDeTodosLosAnalistasCompletedEventArgs> Lotes_ObtenerLotesDeTodosLosAnalistasCompleted;
         
         /// <summary>
-        /// Requests sample measurements for one parameter and sample class within F1 to F2; the ids
-        /// are sent unvalidated, so zero or negative values go straight to the service.
+        /// There are four login checks: this one plus the PIN, lab and PIN-change variants. Each
+        /// reports on its own event, so a login page that can call more than one of them must
+        /// subscribe to each one it uses.
         /// </summary>
-        public void Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasAsync(long IdParametro, long IdClaseMuestra, System.DateTime F1, System.DateTime F2, string sErrorMsg, object userState) {
-            if ((this.onBeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasDelegate == null)) {
-                this.onBeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasDelegate = new BeginOperationDelegate(this.OnBeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechas);
-            }
-            if ((this.onEndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasDelegate == null)) {
-                this.onEndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasDelegate = new EndOperationDelegate(this.OnEndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechas);
-            }
-            if ((this.onMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasCompletedDelegate == null)) {
-                this.onMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasCompleted);
-            }
-            base.InvokeAsync(this.onBeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasDelegate, new object[] {
-                        IdParametro,
-                        IdClaseMuestra,
-                        F1,
-                        F2,
-                        sErrorMsg}, this.onEndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasDelegate, this.onMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasCompletedDelegate, userState);
-        }
+        public event System.EventHandler<VerifyLoginCompletedEventArgs> VerifyLoginCompleted;
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.BeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficar(long IdParametro, long IdClaseMuestra, long IdTipoValorAGraficar, System.DateTime F1, System.DateTime F2, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficar(IdParametro, IdClaseMuestra, IdTipoValorAGraficar, F1, F2, ref sErrorMsg, callback, asyncState);
-        }
+        public event System.EventHandler<VerifyLoginConPINCompletedEventArgs> VerifyLoginConPINCompleted;
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sampler.SamplerBitacoraWCFService.MedicionesMuestraPlusWCF[] Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.EndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficar(ref string sErrorMsg, System.IAsyncResult result) {
-            return base.Channel.EndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficar(ref sErrorMsg, result);
-        }
+        public event System.EventHandler<VerifyLoginConIdLabCompletedEventArgs> VerifyLoginConIdLabCompleted;
+        
+        public event System.EventHandler<TraerFotoUsuarioCompletedEventArgs> TraerFotoUsuarioCompleted;
+        
+        public event System.EventHandler<Login_ObtenerListaUsuariosCompletedEventArgs> Login_ObtenerListaUsuariosCompleted;
+        
+        public event System.EventHandler<Login_ObtenerIdiomaEmpresaCompletedEventArgs> Login_ObtenerIdiomaEmpresaCompleted;
+        
+        public event System.EventHandler<Login_ObtenerLabelsPantallaEnIdiomaCompletedEventArgs> Login_ObtenerLabelsPantallaEnIdiomaCompleted;
+        
+        public event System.EventHandler<Login_ObtenerNombreClienteCompletedEventArgs> Login_ObtenerNombreClienteCompleted;
+        
+        public event System.EventHandler<Login_ObtenerDatosDelUsuarioCompletedEventArgs> Login_ObtenerDatosDelUsuarioCompleted;
+        
+        public event System.EventHandler<Login_LeerPreferenciasUsuarioCompletedEventArgs> Login_LeerPreferenciasUsuarioCompleted;
+        
+        public event System.EventHandler<Login_LeerConstantesCompletedEventArgs> Login_LeerConstantesCompleted;
+        
+        public event System.EventHandler<Login_LeerPreferenciasEmpresaCompletedEventArgs> Login_LeerPreferenciasEmpresaCompleted;
+        
+        public event System.EventHandler<Login_LeerConfiguracionCompletedEventArgs> Login_LeerConfiguracionCompleted;
         
         /// <summary>
-        /// Like the variant without a value type, but IdTipoValorAGraficar sits at index 2, which
-        /// pushes F1, F2 and the message to 3, 4 and 5.
+        /// This is a separate event from Login_ObtenerListaUsuariosCompleted. Subscribe to the one
+        /// matching the operation actually called, or the handler never runs.
         /// </summary>
-        private System.IAsyncResult OnBeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficar(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            long IdParametro = ((long)(inValues[0]));
-            long IdClaseMuestra = ((long)(inValues[1]));
-            long IdTipoValorAGraficar = ((long)(inValues[2]));
-            System.DateTime F1 = ((System.DateTime)(inValues[3]));
-            System.DateTime F2 = ((System.DateTime)(inValues[4]));
-            string sErrorMsg = ((string)(inValues[5]));
-            return ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).BeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficar(IdParametro, IdClaseMuestra, IdTipoValorAGraficar, F1, F2, ref sErrorMsg, callback, asyncState);
-        }
+        public event System.EventHandler<Login_ObtenerListaUsuarios2CompletedEventArgs> Login_ObtenerListaUsuarios2Completed;
         
-        private object[] OnEndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficar(System.IAsyncResult result) {
-            string sErrorMsg = this.GetDefaultValueForInitialization<string>();
-            Sampler.SamplerBitacoraWCFService.MedicionesMuestraPlusWCF[] retVal = ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).EndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficar(ref sErrorMsg, result);
-            return new object[] {
-                    sErrorMsg,
-                    retVal};
-        }
+        public event System.EventHandler<VerifyLoginParaCambioDePinCompletedEventArgs> VerifyLoginParaCambioDePinCompleted;
         
-        private void OnMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarCompleted(object state) {
-            if ((this.Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarCompleted != null)) {
-                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarCompleted(this, new Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
+        public event System.EventHandler<Login_ObtenerListaPlantasCompletedEventArgs> Login_ObtenerListaPlantasCompleted;
         
-        public void Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarAsync(long IdParametro, long IdClaseMuestra, long IdTipoValorAGraficar, System.DateTime F1, System.DateTime F2, string sErrorMsg) {
-            this.Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarAsync(IdParametro, IdClaseMuestra, IdTipoValorAGraficar, F1, F2, sErrorMsg, null);
-        }
+        public event System.EventHandler<Login_ObtenerListaUsuariosPorPlantaCompletedEventArgs> Login_ObtenerListaUsuariosPorPlantaCompleted;
+        
+        public event System.EventHandler<Login_ObtenerListaUsuariosPorLaboratorioCompletedEventArgs> Login_ObtenerListaUsuariosPorLaboratorioCompleted;
+        
+        public event System.EventHandler<Mediciones_ObtenerMedicionMuestraDadoIdMuestraYIdParametroCompletedEventArgs> Mediciones_ObtenerMedicionMuestraDadoIdMuestraYIdParametroCompleted;
+        
+        public event System.EventHandler<Mediciones_ObtenerMedicionMuestraRelacionadaDadoIdMCYParamCompletedEventArgs> Mediciones_ObtenerMedicionMuestraRelacionadaDadoIdMCYParamCompleted;
+        
+        public event System.EventHandler<Mediciones_ObtenerMedicionMuestraRelacionadaDadoIdMCYParamAdicCompletedEventArgs> Mediciones_ObtenerMedicionMuestraRelacionadaDadoIdMCYParamAdicCompleted;
+        
+        public event System.EventHandler<Mediciones_ObtenerMedicionMuestraRelacionadaDadoIdMCYParamDupAdicCompletedEventArgs> Mediciones_ObtenerMedicionMuestraRelacionadaDadoIdMCYParamDupAdicCompleted;
+        
+        public event System.EventHandler<Mediciones_AveriguarSiTieneDuplicadoCompletedEventArgs> Mediciones_AveriguarSiTieneDuplicadoCompleted;
+        
+        public event System.EventHandler<Mediciones_ObtenerMedicionMuestraDadoIdMuestraYIdParametroSinErrorMsgCompletedEventArgs> Mediciones_ObtenerMedicionMuestraDadoIdMuestraYIdParametroSinErrorMsgCompleted;
+        
+        public event System.EventHandler<Mediciones_ObtenerMedicionMuestraControlDadoLoteSiglaMCYParamCompletedEventArgs> Mediciones_ObtenerMedicionMuestraControlDadoLoteSiglaMCYParamCompleted;
+        
+        public event System.EventHandler<MedicionesMuestra_GrabarEquiposUsadosAMedicionCompletedEventArgs> MedicionesMuestra_GrabarEquiposUsadosAMedicionCompleted;
+        
+        public event System.EventHandler<MedicionesMuestras_CalcularResultadoValFormateadoYValReportarCompletedEventArgs> MedicionesMuestras_CalcularResultadoValFormateadoYValReportarCompleted;
         
         /// <summary>
-        /// Adds the value-type id to the measurement query; the packing order below must stay in
-        /// step with the Begin wrapper's casts.
+        /// The Mini variant has its own completion event. Handlers on
+        /// MedicionesMuestras_GrabarMedicionMuestraConLecturasCompleted are not raised for it.
         /// </summary>
-        public void Muestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarAsync(long IdParametro, long IdClaseMuestra, long IdTipoValorAGraficar, System.DateTime F1, System.DateTime F2, string sErrorMsg, object userState) {
-            if ((this.onBeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarDelegate == null)) {
-                this.onBeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarDelegate = new BeginOperationDelegate(this.OnBeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficar);
-            }
-            if ((this.onEndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarDelegate == null)) {
-                this.onEndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarDelegate = new EndOperationDelegate(this.OnEndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficar);
-            }
-            if ((this.onMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarCompletedDelegate == null)) {
-                this.onMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarCompleted);
-            }
-            base.InvokeAsync(this.onBeginMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarDelegate, new object[] {
-                        IdParametro,
-                        IdClaseMuestra,
-                        IdTipoValorAGraficar,
-                        F1,
-                        F2,
-                        sErrorMsg}, this.onEndMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarDelegate, this.onMuestras_ObtenerMedicionesMuestrasDadoIdParametroIdClaseMuestraYFechasYTipoValorAGraficarCompletedDelegate, userState);
-        }
+        public event System.EventHandler<MedicionesMuestras_GrabarMedicionMuestraConLecturasMiniCompletedEventArgs> MedicionesMuestras_GrabarMedicionMuestraConLecturasMiniCompleted;
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.BeginVerificaciones_ObtenerVerificacionesDadoIdEquipoIdParamYFechas(long IdEquipo, long IdParametro, long Idcarta, System.DateTime F1, System.DateTime F2, ref string sErrorMsg, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginVerificaciones_ObtenerVerificacionesDadoIdEquipoIdParamYFechas(IdEquipo, IdParametro, Idcarta, F1, F2, ref sErrorMsg, callback, asyncState);
-        }
+        public event System.EventHandler<MedicionesMuestras_GrabarMedicionMuestraConLecturasCompletedEventArgs> MedicionesMuestras_GrabarMedicionMuestraConLecturasCompleted;
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Sampler.SamplerBitacoraWCFService.VerificacionesEquiposWCF[] Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService.EndVerificaciones_ObtenerVerificacionesDadoIdEquipoIdParamYFechas(ref string sErrorMsg, System.IAsyncResult result) {
-            return base.Channel.EndVerificaciones_ObtenerVerificacionesDadoIdEquipoIdParamYFechas(ref sErrorMsg, result);
-        }
+        public event System.EventHandler<MedicionesMuestras_ObtenerMedicionesMuestrasControlEnTodosLosLotesDadoIdMuestraCompletedEventArgs> MedicionesMuestras_ObtenerMedicionesMuestrasControlEnTodosLosLotesDadoIdMuestraCompleted;
+        
+        public event System.EventHandler<MedicionesMuestras_ObtenerLimitesCuantificacionTodosLosParametrosCompletedEventArgs> MedicionesMuestras_ObtenerLimitesCuantificacionTodosLosParametrosCompleted;
         
         /// <summary>
-        /// Six inputs: equipment id, parameter id, chart id, F1, F2, error message, in the order
-        /// the Begin contract call expects.
+        /// This save variant also has its own event. Handlers for the two other
+        /// GrabarMedicionMuestraConLecturas events do not see its completion.
         /// </summary>
-        private System.IAsyncResult OnBeginVerificaciones_ObtenerVerificacionesDadoIdEquipoIdParamYFechas(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            long IdEquipo = ((long)(inValues[0]));
-            long IdParametro = ((long)(inValues[1]));
-            long Idcarta = ((long)(inValues[2]));
-            System.DateTime F1 = ((System.DateTime)(inValues[3]));
-            System.DateTime F2 = ((System.DateTime)(inValues[4]));
-            string sErrorMsg = ((string)(inValues[5]));
-            return ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).BeginVerificaciones_ObtenerVerificacionesDadoIdEquipoIdParamYFechas(IdEquipo, IdParametro, Idcarta, F1, F2, ref sErrorMsg, callback, asyncState);
-        }
+        public event System.EventHandler<MedicionesMuestras_GrabarMedicionMuestraConLecturasYCriteriosCompletedEventArgs> MedicionesMuestras_GrabarMedicionMuestraConLecturasYCriteriosCompleted;
+        
+        public event System.EventHandler<MedicionesMuestras_ObtenerMedicionesDeUnaMuestraConLecturasCompletedEventArgs> MedicionesMuestras_ObtenerMedicionesDeUnaMuestraConLecturasCompleted;
+        
+        public event System.EventHandler<MedicionesMuestras_ObtenerMedicionesMuestrasFiltradoConFechaXEstadoCompletedEventArgs> MedicionesMuestras_ObtenerMedicionesMuestrasFiltradoConFechaXEstadoCompleted;
+        
+        public event System.EventHandler<MedicionesMuestras_ObtenerNroRegistroMedicionesMuestrasXEstadoyFechaCompletedEventArgs> MedicionesMuestras_ObtenerNroRegistroMedicionesMuestrasXEstadoyFechaCompleted;
+        
+        public event System.EventHandler<MedicionesMuestras_ObtenerMedicionesMuestrasFiltradoConFechaXEstadoAgrupadosXMuestraCompletedEventArgs> MedicionesMuestras_ObtenerMedicionesMuestrasFiltradoConFechaXEstadoAgrupadosXMuestraCompleted;
+        
+        public event System.EventHandler<MedicionesMuestras_ObtenerMedicionesMuestrasCreacionLotesAutomaticosCompletedEventArgs> MedicionesMuestras_ObtenerMedicionesMuestrasCreacionLotesAutomaticosCompleted;
         
         /// <summary>
-        /// Packs the error message and the equipment checks in the same [message, result] order as
-        /// every other End wrapper in this client.
+        /// This is distinct from the Express2 and Express3 events above. Starting this variant
+        /// raises only this event.
         /// </summary>
-        private object[] OnEndVerificaciones_ObtenerVerificacionesDadoIdEquipoIdParamYFechas(System.IAsyncResult result) {
-            string sErrorMsg = this.GetDefaultValueForInitialization<string>();
-            Sampler.SamplerBitacoraWCFService.VerificacionesEquiposWCF[] retVal = ((Sampler.SamplerBitacoraWCFService.ISamplerBitacoraWCFService)(this)).EndVerificaciones_ObtenerVerificacionesDadoIdEquipoIdParamYFechas(ref sErrorMsg, result);
-            return new object[] {
-                    sErrorMsg,
-                    retVal};
-        }
+        public event System.EventHandler<Lotes_GrabarLoteNuevoExpress4CompletedEventArgs> Lotes_GrabarLoteNuevoExpress4Completed;
+        
+        public event System.EventHandler<Lotes_ObtenerMuestrasAsignadasCompletedEventArgs> Lotes_ObtenerMuestrasAsignadasCompleted;
+        
+        public event System.EventHandler<MedicionesMuestras_ObtenerMedicionMuestrasDeControlEnOtrosLotesDadoIdMuestraControlCompletedEventArgs> MedicionesMuestras_ObtenerMedicionMuestrasDeControlEnOtrosLotesDadoIdMuestraControlCompleted;
+        
+        public event System.EventHandler<Muestras_ObtenerIdClaseMuestraDadoSiglaSinErrorMsgCompletedEventArgs> Muestras_ObtenerIdClaseMuestraDadoSiglaSinErrorMsgCompleted;
     }
 }
+
+#pragma warning restore 1591

@@ -2,7 +2,7 @@
 // at the service address given, creates and starts App, and runs the main-thread queue until the
 // app has been quiet for a while, printing each page shown and each alert; then it prints what the
 // last page shows (its texts, fields, pickers with their items, buttons).
-//   dotnet run --project 001_Sampler/src/Sampler.Host -- http://127.0.0.1:8733/SamplerBitacoraWCFService.svc
+//   dotnet run --project src/Sampler.Host -- http://127.0.0.1:8733/SamplerBitacoraWCFService.svc
 using System;
 using System.Linq;
 using Sampler;

@@ -55,13 +55,10 @@ namespace Sampler {
             if (isTestMultiple)
                 for (var i = windowTestMinLength; i < windowTestMaxLength; i++)
                     for (var j = 0; j < i; j++) {
-                        var k = i - j;
-                        SampleOne(random, outputFile, db, cleavageSites, pos, neg, ovl, seqs, j, k);
+                        SampleOne(random, outputFile, db, cleavageSites, pos, neg, ovl, seqs, j, i - j);
                     }
             else {
-                var j = windowPrefixLengthInt;
-                var k = windowSuffixLengthInt;
-                SampleOne(random, outputFile, db, cleavageSites, pos, neg, ovl, seqs, j, k);
+                SampleOne(random, outputFile, db, cleavageSites, pos, neg, ovl, seqs, windowPrefixLengthInt, windowSuffixLengthInt);
             }
         }
 
@@ -165,9 +162,9 @@ namespace Sampler {
                 return null;
             return collisions
                 .SelectMany(collision => collection, (collision, seq) => new { collision, seq })
-                .Select(i => new { x = i, i = IndexOfAll(i.seq, i.collision) })
-                .SelectMany(i => i.i.Select(j => new { az = i.x, i = j }))
-                .GroupBy(i => i.az.collision, i => i.i)
+                .Select(pair => new { pair, offsets = IndexOfAll(pair.seq, pair.collision) })
+                .SelectMany(found => found.offsets.Select(offset => new { found.pair, offset }))
+                .GroupBy(match => match.pair.collision, match => match.offset)
                 .Select(grp => grp.Max() - grp.Min())
                 .Max();
         }

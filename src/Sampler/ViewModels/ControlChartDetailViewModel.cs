@@ -146,10 +146,9 @@ namespace Sampler.ViewModels
 			{
 				// X counts days from 1 January of the first measurement's year, starting at 1;
 				// dates in later years continue past 366.
-				double x = (Double)((medicion.Fechahoramedicion.Value.Date - yearStart).Days + 1);
-				double y = (Double)medicion.Valormedidonumerico.Value;
-				DataPoint d = new DataPoint(x, y);
-				s2.Points.Add(d);
+				double x = (medicion.Fechahoramedicion.Value.Date - yearStart).Days + 1;
+				double y = medicion.Valormedidonumerico.Value;
+				s2.Points.Add(new DataPoint(x, y));
 			}
 			p.Series.Add(s2);
 				  
@@ -166,8 +165,8 @@ namespace Sampler.ViewModels
 			// 40 to day 95.
 			int firstX          = (arrayMeasurements[0].Fechahoramedicion.Value.Date - yearStart).Days + 1;
 			int lastX           = (arrayMeasurements[arrayMeasurements.Length-1].Fechahoramedicion.Value.Date - yearStart).Days + 1;
-			s3.Points.Add(new DataPoint((double)firstX, cartaControlParametroWCF.Medida));
-			s3.Points.Add(new DataPoint((double)lastX, cartaControlParametroWCF.Medida));
+			s3.Points.Add(new DataPoint(firstX, cartaControlParametroWCF.Medida));
+			s3.Points.Add(new DataPoint(lastX, cartaControlParametroWCF.Medida));
 			p.Series.Add(s3);
 
 			// When a standard deviation is set, Error and Error2 are ignored. Without one, Error

@@ -137,9 +137,9 @@ namespace Sampler.ViewModels
 
 					// A fresh collection replaces the old one, so the view rebinds through the
 					// ControlCharts change and then sees each Add.
-					var myarrayControlCharts = this.arrayControlCharts.OrderBy(c => c.NombreCCP);
+					var sortedControlCharts = this.arrayControlCharts.OrderBy(c => c.NombreCCP);
 					this.ControlCharts = new ObservableCollection<CartaControlParametroWCFItemViewModel>();
-					foreach (var controlChart in myarrayControlCharts)
+					foreach (var controlChart in sortedControlCharts)
 					{
 						this.ControlCharts.Add(Converters.ToCartaControlParametroWCFItemViewModel(controlChart));
 					}
@@ -172,9 +172,9 @@ namespace Sampler.ViewModels
 			// A null or empty filter shows every chart.
 			if (string.IsNullOrEmpty(this.Filter))
 			{
-				var myarrayControlCharts = this.arrayControlCharts.OrderBy(c => c.NombreCCP);
+				var sortedControlCharts = this.arrayControlCharts.OrderBy(c => c.NombreCCP);
 				this.ControlCharts = new ObservableCollection<CartaControlParametroWCFItemViewModel>();
-				foreach (var controlChart in myarrayControlCharts)
+				foreach (var controlChart in sortedControlCharts)
 				{
 					this.ControlCharts.Add(Converters.ToCartaControlParametroWCFItemViewModel(controlChart));
 				}
@@ -183,9 +183,9 @@ namespace Sampler.ViewModels
 			{
 				// Case-insensitive substring match: the filter "ph" keeps both "pH Agua" and
 				// "Alpha". The results stay sorted by name.
-				var myarrayControlCharts = this.arrayControlCharts.Where(c => c.NombreCCP.ToLower().Contains(this.Filter.ToLower())).OrderBy(c => c.NombreCCP);
+				var sortedControlCharts = this.arrayControlCharts.Where(c => c.NombreCCP.ToLower().Contains(this.Filter.ToLower())).OrderBy(c => c.NombreCCP);
 				this.ControlCharts = new ObservableCollection<CartaControlParametroWCFItemViewModel>();
-				foreach (var controlChart in myarrayControlCharts)
+				foreach (var controlChart in sortedControlCharts)
 				{
 					this.ControlCharts.Add(Converters.ToCartaControlParametroWCFItemViewModel(controlChart));
 				}

@@ -157,11 +157,11 @@ namespace Sampler.ViewModels
 			if (this.arrayParameters == null) return;
 			// A null or empty filter shows every parameter; otherwise a case-insensitive
 			// substring match on the name. The results stay sorted by name.
-			var myarrayParameters = this.arrayParameters
+			var sortedParameters = this.arrayParameters
 				.Where(p => string.IsNullOrEmpty(this.Filter) || p.NombreParametro.ToLower().Contains(this.Filter.ToLower()))
 				.OrderBy(p => p.NombreParametro);
 			this.Parameters = new ObservableCollection<ParametroWCFItemViewModel>();
-			foreach (var parameter in myarrayParameters)
+			foreach (var parameter in sortedParameters)
 			{
 				this.Parameters.Add(Converters.ToParametroWCFItemViewModel(parameter));
 			}

@@ -25,7 +25,7 @@ namespace Sampler.Services
             {
                 Name = "BasicHttpBinding_ISamplerBitacoraWCFService",
                 MaxBufferSize = int.MaxValue,
-                MaxReceivedMessageSize = 2147483647
+                MaxReceivedMessageSize = int.MaxValue
             };
             // Transport security is used only for https addresses. Any other scheme sends plain
             // HTTP.

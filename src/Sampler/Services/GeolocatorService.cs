@@ -24,11 +24,10 @@ namespace Sampler.Services
                 Latitude = position.Latitude;
                 Longitude = position.Longitude;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // If the read fails, the exception is swallowed and the previous coordinates stay
                 // unchanged.
-                var miss = e.ToString();
             }
         }
     }
